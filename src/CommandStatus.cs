@@ -4,6 +4,10 @@ namespace GV300MT
 {
     public enum CommandStatus
     {
+        None,
+
+        WaitingReceived,
+
         Executing,
 
         OK,

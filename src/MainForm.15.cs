@@ -33,9 +33,9 @@ namespace GV300MT
 			dlg.CheckPathExists = true;
 			// An empty LastSavePath means no file has been saved yet, so the dialog starts in the
 			// current directory instead.
-			if (!Properties.Settings.Default.LastSavePath.Equals(""))
+			if (!Settings.Default.LastSavePath.Equals(""))
 			{
-				dlg.InitialDirectory = Properties.Settings.Default.LastSavePath;
+				dlg.InitialDirectory = Settings.Default.LastSavePath;
 			}
 			else
 			{
@@ -812,10 +812,10 @@ namespace GV300MT
 				// The folder is remembered only after a complete write. If an exception is thrown
 				// during the export, this line is never reached, so the stored path stays
 				// unchanged.
-				Properties.Settings.Default.LastSavePath = Path.GetDirectoryName(dlg.FileName);
+				Settings.Default.LastSavePath = Path.GetDirectoryName(dlg.FileName);
 				// Save() persists the setting, so the folder is still remembered after the
 				// application restarts.
-				Properties.Settings.Default.Save();
+				Settings.Default.Save();
 				new GVMessageBox("Saving all configuration is successful!", Program.SOFTWARE_NAME, true).ShowDialog();
 			}
 		}

@@ -12,9 +12,6 @@ using Microsoft.Win32;
 
 namespace GV300MT
 {
-    public delegate void UpdateATCommand(ATCommand atc);
-
-
     public partial class MainForm : Form
     {
         /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Management;
 
-using GV300MT.Common;
 
 namespace GV300MT
 {

@@ -1,7 +1,5 @@
 using System;
 using WinProtocol.Protocols;
-using WinProtocol.Common;
-using VaderTerminal;
 
 namespace GV300MT
 {
