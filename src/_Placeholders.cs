@@ -20,8 +20,6 @@ namespace GV300MT
     public partial class MainForm
     {
         private void InitializeComponent() { }
-        private void UpdateCommandBoxInner(object cmdHead, object reserved, object mode) { }
         private string PEOStr(int start, int end, READDATA_GTPEO_ITEM item) { return ""; }
-        private void btnExecuteCmd_Click(object sender, System.EventArgs e) { }
     }
 }
