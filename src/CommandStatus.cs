@@ -4,11 +4,15 @@ namespace GV300MT
 {
     public enum CommandStatus
     {
-        None,
+        /// <summary>
+        /// None and WaitingReceived are the names the batch handlers give the in-flight status,
+        /// so they share its value; declared first, Executing stays the name shown.
+        /// </summary>
+        None = 0,
 
-        WaitingReceived,
+        WaitingReceived = 0,
 
-        Executing,
+        Executing = 0,
 
         OK,
 

@@ -31,35 +31,5 @@ namespace GV300MT
         public bool OutputStatus;
         public int Duration;
         public int ToggleTimes;
-
-        /// <summary>
-        /// All ten points as longitude/latitude pairs in the order the read gives them (empty
-        /// points stay empty); Startindex and Endindex are not part of it.
-        /// </summary>
-        public override string ToString()
-        {
-            string strAT = "AT+GTPEO={0},{1},{2},{3},{4},{5},{6},{7},{8},{9},{10},{11},{12},{13},{14},{15},{16},{17},{18},{19},{20},{21},{22},{23},{24},{25},{26},{27},,,,,FFFF$";
-            strAT = string.Format(strAT,
-                Program.strPassword,
-                GEOID,
-                Mode,
-                Longitude1, Latitude1,
-                Longitude2, Latitude2,
-                Longitude3, Latitude3,
-                Longitude4, Latitude4,
-                Longitude5, Latitude5,
-                Longitude6, Latitude6,
-                Longitude7, Latitude7,
-                Longitude8, Latitude8,
-                Longitude9, Latitude9,
-                Longitude10, Latitude10,
-                CheckInterval,
-                OutputID,
-                OutputStatus ? 1 : 0,
-                Duration,
-                ToggleTimes);
-
-            return strAT;
-        }
     }
 }

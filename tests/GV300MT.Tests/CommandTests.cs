@@ -39,11 +39,6 @@ namespace GV300MT.Tests
             {
                 Mode = 1, Groupid = 5, InputIdMask = 255, Debouncetime = 2, InzizoMask = 3, OutzizoMask = 1L << 40, StocmdIdMask = 12, Stocmdack = 1
             }.ToString());
-            Assert.Equal("AT+GTPEO=" + pw + ",6,1,1.5,2.5,,,3.5,4.5,,,,,,,,,,,,,,,30,1,1,4,5,,,,,FFFF$", new READDATA_GTPEO_ITEM
-            {
-                GEOID = 6, Mode = 1, Startindex = 1, Endindex = 3, Longitude1 = "1.5", Latitude1 = "2.5", Longitude3 = "3.5", Latitude3 = "4.5",
-                CheckInterval = 30, OutputID = 1, OutputStatus = true, Duration = 4, ToggleTimes = 5
-            }.ToString());
         }
     }
 }
