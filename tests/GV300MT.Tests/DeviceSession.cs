@@ -21,6 +21,7 @@ namespace GV300MT.Tests
         public readonly MainForm Form;
         public readonly string Root;
         public string LastMessage = "";
+        public string FilePath;
         private Process device;
         private System.Windows.Forms.Timer answerer = new System.Windows.Forms.Timer();
 
@@ -45,12 +46,24 @@ namespace GV300MT.Tests
             answerer.Interval = 200;
             answerer.Tick += delegate
             {
-                foreach (Form f in Application.OpenForms)
+                foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))
                 {
                     if (f is GVMessageBox && f.Visible)
                     {
                         LastMessage = Get<Label>(f, "LB_Message").Text;
                         f.DialogResult = DialogResult.OK;
+                    }
+                    else if (f.GetType().Name == "DialogForm" && f.Visible)
+                    {
+                        // Mono's file dialog: the file name box is its last plain ComboBox.
+                        Control name = null;
+                        foreach (Control c in f.Controls)
+                            if (c.GetType() == typeof(ComboBox))
+                                name = c;
+                        name.Text = FilePath;
+                        foreach (Control c in f.Controls)
+                            if (c is Button && (c.Text == "Save" || c.Text == "Open"))
+                                ((Button)c).PerformClick();
                     }
                 }
             };

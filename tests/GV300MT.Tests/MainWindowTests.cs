@@ -87,5 +87,43 @@ namespace GV300MT.Tests
                 Assert.Equal("Read all settings successfully.", s.LastMessage);
             }
         }
+    
+        [Fact]
+        public void SavedConfigurationLoadsBackIntoChangedFields()
+        {
+            using (DeviceSession s = new DeviceSession())
+            {
+                TextBox apn = s.Get<TextBox>("TB_APN_GB_GTBSI_GPRSSetting");
+                NumericUpDown port = s.Get<NumericUpDown>("NUD_MainServerPort_GB_GTSRI_BackendServerSetting");
+                apn.Text = "saved.apn";
+                port.Value = 6001;
+                s.FilePath = Path.Combine(Path.GetTempPath(), "gv300mt-test.000000");
+                File.Delete(s.FilePath);
+                s.Call("TSB_SaveAllConfiguration_Click", null, null);
+                Assert.Equal("Saving all configuration is successful!", s.LastMessage);
+                Assert.Contains("APN=\"saved.apn\"", File.ReadAllText(s.FilePath));
+
+                apn.Text = "changed";
+                port.Value = 1;
+                s.Call("TSB_RealAllConfigurationFromFile_Click", null, null);
+                Assert.Equal("Loading all configuration is successful!", s.LastMessage);
+                Assert.Equal("saved.apn", apn.Text);
+                Assert.Equal(6001, port.Value);
+            }
+        }
+
+        [Fact]
+        public void TheOperationLogIsExported()
+        {
+            using (DeviceSession s = new DeviceSession())
+            {
+                s.FilePath = Path.Combine(Path.GetTempPath(), "gv300mt-log.txt");
+                s.Call("TSMI_ExportAll_Click", null, null);
+                Assert.Equal("Export successfully, total is 1 commands", s.LastMessage);
+                string[] lines = File.ReadAllLines(s.FilePath);
+                Assert.Equal("ID\tText\tCommand\tStatus\tResult\tDateTime", lines[0]);
+                Assert.StartsWith("0\tRead IMEI & Version\tAT\tOK\t", lines[1]);
+            }
+        }
     }
 }
