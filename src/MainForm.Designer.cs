@@ -4921,10 +4921,12 @@ namespace GV300MT
             this.GB_GTIDA_MainSettings.Controls.Add(this.NUD_IDValidityTime_GB_GTIDA_MainSettings);
             this.NUD_StartIndex_GB_GTIDA_MainSettings.Location = new System.Drawing.Point(160, 74);
             this.NUD_StartIndex_GB_GTIDA_MainSettings.Size = new System.Drawing.Size(170, 20);
+            this.NUD_StartIndex_GB_GTIDA_MainSettings.Minimum = new decimal(1);
             this.NUD_StartIndex_GB_GTIDA_MainSettings.Maximum = new decimal(250);
             this.GB_GTIDA_MainSettings.Controls.Add(this.NUD_StartIndex_GB_GTIDA_MainSettings);
             this.NUD_EndIndex_GB_GTIDA_MainSettings.Location = new System.Drawing.Point(500, 74);
             this.NUD_EndIndex_GB_GTIDA_MainSettings.Size = new System.Drawing.Size(170, 20);
+            this.NUD_EndIndex_GB_GTIDA_MainSettings.Minimum = new decimal(1);
             this.NUD_EndIndex_GB_GTIDA_MainSettings.Maximum = new decimal(250);
             this.GB_GTIDA_MainSettings.Controls.Add(this.NUD_EndIndex_GB_GTIDA_MainSettings);
             this.LB_IDValidityTime_Unit_GB_GTIDA_MainSettings.Location = new System.Drawing.Point(10, 103);
