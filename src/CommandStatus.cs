@@ -6,7 +6,7 @@ namespace GV300MT
     {
         /// <summary>
         /// None and WaitingReceived are the names the batch handlers give the in-flight status,
-        /// so they share its value; declared first, Executing stays the name shown.
+        /// so they share its value.
         /// </summary>
         None = 0,
 

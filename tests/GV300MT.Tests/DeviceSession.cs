@@ -8,6 +8,9 @@ using GV300MT;
 using QuaroLia.Properties;
 using Xunit;
 
+// One device port and one window thread: the test classes run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace GV300MT.Tests
 {
     /// <summary>
@@ -22,6 +25,14 @@ namespace GV300MT.Tests
         public readonly string Root;
         public string LastMessage = "";
         public string FilePath;
+        /// <summary>
+        /// Yes or No: the button a Yes/No message box is answered with (else it is closed with OK).
+        /// </summary>
+        public DialogResult YesNo = DialogResult.None;
+        /// <summary>
+        /// Called from the timer with any other modal dialog that is open (wizard, options).
+        /// </summary>
+        public Action<Form> Dialog;
         private Process device;
         private System.Windows.Forms.Timer answerer = new System.Windows.Forms.Timer();
 
@@ -36,40 +47,54 @@ namespace GV300MT.Tests
             for (int i = 0; i < 600 && !File.Exists(PORT); i++)
                 Thread.Sleep(100);
 
-            Program.bAutoShowConnectionSetting = false;
-            Program.bAutoShowQuickSettingWizard = false;
-            Program.strPassword = "000000";
-            Program.COMMAND_SENDINTERVAL = 100;
-            Settings.Default.HiddenPromptAfterFinished = true;
-            Form = new MainForm();
-            Form.Show();
-            answerer.Interval = 200;
-            answerer.Tick += delegate
+            // A session that fails to start ends what it started.
+            try
             {
-                foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))
+                Program.bAutoShowConnectionSetting = false;
+                Program.bAutoShowQuickSettingWizard = false;
+                Program.strPassword = "000000";
+                Program.COMMAND_SENDINTERVAL = 100;
+                Settings.Default.HiddenPromptAfterFinished = true;
+                Form = new MainForm();
+                Form.Show();
+                answerer.Interval = 200;
+                answerer.Tick += delegate
                 {
-                    if (f is GVMessageBox && f.Visible)
+                    foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))
                     {
-                        LastMessage = Get<Label>(f, "LB_Message").Text;
-                        f.DialogResult = DialogResult.OK;
+                        if (f is GVMessageBox && f.Visible)
+                        {
+                            LastMessage = Get<Label>(f, "LB_Message").Text;
+                            if (YesNo != DialogResult.None && Get<Button>(f, "btnYes").Visible)
+                                Get<Button>(f, YesNo == DialogResult.Yes ? "btnYes" : "btnNo").PerformClick();
+                            else
+                                f.DialogResult = DialogResult.OK;
+                        }
+                        else if (f.GetType().Name == "DialogForm" && f.Visible)
+                        {
+                            // Mono's file dialog: the file name box is its last plain ComboBox.
+                            Control name = null;
+                            foreach (Control c in f.Controls)
+                                if (c.GetType() == typeof(ComboBox))
+                                    name = c;
+                            name.Text = FilePath;
+                            foreach (Control c in f.Controls)
+                                if (c is Button && (c.Text == "Save" || c.Text == "Open"))
+                                    ((Button)c).PerformClick();
+                        }
+                        else if (Dialog != null && f.Modal && f.Visible)
+                            Dialog(f);
                     }
-                    else if (f.GetType().Name == "DialogForm" && f.Visible)
-                    {
-                        // Mono's file dialog: the file name box is its last plain ComboBox.
-                        Control name = null;
-                        foreach (Control c in f.Controls)
-                            if (c.GetType() == typeof(ComboBox))
-                                name = c;
-                        name.Text = FilePath;
-                        foreach (Control c in f.Controls)
-                            if (c is Button && (c.Text == "Save" || c.Text == "Open"))
-                                ((Button)c).PerformClick();
-                    }
-                }
-            };
-            answerer.Start();
-            Form.OpenComPort(PORT, "115200", false);
-            Assert.True(Pump(() => Program.Device_IMEI == "123456789012345"), "identity read");
+                };
+                answerer.Start();
+                Form.OpenComPort(PORT, "115200", false);
+                Assert.True(Pump(() => Program.Device_IMEI == "123456789012345"), "identity read");
+            }
+            catch
+            {
+                Dispose();
+                throw;
+            }
         }
 
         public static T Get<T>(object owner, string name)
@@ -116,8 +141,11 @@ namespace GV300MT.Tests
         public void Dispose()
         {
             answerer.Dispose();
-            Form.Close();
-            Form.Dispose();
+            if (Form != null)
+            {
+                Form.Close();
+                Form.Dispose();
+            }
             Process.Start("kill", "-TERM " + device.Id).WaitForExit();
             device.WaitForExit(5000);
         }

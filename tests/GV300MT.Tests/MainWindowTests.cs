@@ -118,11 +118,14 @@ namespace GV300MT.Tests
             using (DeviceSession s = new DeviceSession())
             {
                 s.FilePath = Path.Combine(Path.GetTempPath(), "gv300mt-log.txt");
+                File.Delete(s.FilePath);
+                Assert.True(s.PumpIdle());
                 s.Call("TSMI_ExportAll_Click", null, null);
                 Assert.Equal("Export successfully, total is 1 commands", s.LastMessage);
                 string[] lines = File.ReadAllLines(s.FilePath);
                 Assert.Equal("ID\tText\tCommand\tStatus\tResult\tDateTime", lines[0]);
-                Assert.StartsWith("0\tRead IMEI & Version\tAT\tOK\t", lines[1]);
+                // Command IDs go on from the sessions before this one.
+                Assert.Matches("^[0-9]+\tRead IMEI & Version\tAT\tOK\t", lines[1]);
             }
         }
     }

@@ -1,0 +1,117 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using GV300MT;
+using Xunit;
+
+namespace GV300MT.Tests
+{
+    public class PageTests
+    {
+        private static void Open(DeviceSession s, string page)
+        {
+            s.Get<TabControl>("TC_MainLayout").SelectedTab = s.Get<TabPage>("TP_" + page);
+        }
+
+        /// <summary>
+        /// Write field k of the preview (the password is field 0).
+        /// </summary>
+        private static string Field(DeviceSession s, int k)
+        {
+            return s.Get<TextBox>("TB_Command").Text.Split(',')[k];
+        }
+
+        private static void Click(DeviceSession s, string button)
+        {
+            s.Get<Button>(button).PerformClick();
+            Assert.True(s.PumpIdle());
+        }
+
+        [Fact]
+        public void ThePreviewFollowsValuesClampsMasksAndCheckAll()
+        {
+            using (DeviceSession s = new DeviceSession())
+            {
+                Open(s, "GTFRI");
+                s.Get<NumericUpDown>("NUD_SendInterval_GB_GTFRI_BasicSetting").Value = 77;
+                Assert.Equal("77", Field(s, 8));
+                NumericUpDown igf = s.Get<NumericUpDown>("NUD_IGFReportInterval_GB_GTFRI_OtherSetting");
+                igf.Value = 3;
+                Assert.Equal(5, igf.Value);
+                Assert.Equal("5", Field(s, 13));
+
+                // ItemCheck comes before the tick lands: the preview must take the pending value.
+                CheckedListBox eri = s.Get<CheckedListBox>("CLB_ERIMask_GB_GTFRI_OtherSettings");
+                for (int i = 0; i < eri.Items.Count; i++)
+                    eri.SetItemChecked(i, false);
+                eri.SetItemChecked(2, true);
+                Assert.Equal("4", Field(s, 14));
+                eri.SetItemChecked(2, false);
+                Assert.Equal("0", Field(s, 14));
+
+                Open(s, "GTOWH");
+                CheckBox all = s.Get<CheckBox>("CB_CheckAll_DayOfWork_GB_GTOWH_BasicSetting");
+                all.Checked = false;
+                typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(all, new object[] { EventArgs.Empty });
+                Assert.True(all.Checked);
+                Assert.Equal("7F", Field(s, 2));
+            }
+        }
+
+        [Fact]
+        public void ABatchPageKeepsEachEntryAndWritesThemAll()
+        {
+            using (DeviceSession s = new DeviceSession())
+            {
+                Open(s, "GTFFC");
+                ComboBox priority = s.Get<ComboBox>("CB_Priotity_GB_GTFFC_PrioritySettings");
+                NumericUpDown distance = s.Get<NumericUpDown>("NUD_FRIReportDistance_GB_GTFFC_FRISettings");
+                for (int i = 0; i < priority.Items.Count; i++)
+                {
+                    priority.SelectedIndex = i;
+                    distance.Value = 100 + i;
+                }
+                priority.SelectedIndex = 1;
+                Assert.Equal(101, distance.Value);
+                Assert.Equal("1", Field(s, 1));
+                Assert.Equal("101", Field(s, 5));
+
+                Click(s, "btnExecuteCmd");
+                Assert.True(s.Pump(() => s.LastMessage != ""));
+                Assert.Equal("Write all FFC settings successfully.", s.LastMessage);
+                READDATA_GTFFC_ITEM[] entries = s.Form.READDATA_GTFFC_ITEM_LIST;
+                distance.Value = 1;
+                Array.Clear(entries, 0, entries.Length);
+                Click(s, "btnRead");
+                Assert.Equal(101, distance.Value);
+                for (int i = 0; i < entries.Length; i++)
+                    Assert.Equal(100 + i, entries[i].FRIReportDistance);
+            }
+        }
+
+        [Fact]
+        public void ExecuteAllWritesThePagesThatReadBack()
+        {
+            using (DeviceSession s = new DeviceSession())
+            {
+                NumericUpDown send = s.Get<NumericUpDown>("NUD_SendInterval_GB_GTFRI_BasicSetting");
+                NumericUpDown speed = s.Get<NumericUpDown>("NUD_MaxSpeed_GB_GTSPD_BasicSetting");
+                Open(s, "GTFRI");
+                send.Value = 66;
+                Open(s, "GTSPD");
+                speed.Value = 155;
+                s.Call("TSSB_ExecuteAll_Click", null, null);
+                Assert.True(s.Pump(() => s.LastMessage != ""));
+                Assert.Equal("Write all settings successfully.", s.LastMessage);
+
+                send.Value = 1;
+                speed.Value = 1;
+                Click(s, "btnRead");
+                Open(s, "GTFRI");
+                Click(s, "btnRead");
+                Assert.Equal(66, send.Value);
+                Assert.Equal(155, speed.Value);
+            }
+        }
+    }
+}
