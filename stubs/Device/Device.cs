@@ -80,7 +80,7 @@ namespace DeviceStandIn
             Match write = Regex.Match(cmd, "^AT\\+(GT[A-Z]{3})=(.*)$");
             Match read = Regex.Match(cmd, "^AT\\+(GT[A-Z]{3})\\?\"(.*)\"$");
             if (cmd == "AT+CSUB")
-                Reply(string.Format("SubEdition:GV300NA{0}V{1}R00", strAVer, strVVer));
+                Reply(string.Format("SubEdition:StandInA{0}V{1}R00", strAVer, strVVer));
             else if (cmd == "AT+EGMR=0,7")
                 Reply(string.Format("+EGMR: \"{0}\"", strIMEI));
             else if (cmd == "AT+MCUCMD=1")
