@@ -107,6 +107,14 @@ namespace GV300MT.Tests
             return Get<T>(Form, name);
         }
 
+        /// <summary>
+        /// Shows a page as its link in the option list does.
+        /// </summary>
+        public void Open(string page)
+        {
+            Get<TabControl>("TC_MainLayout").SelectedTab = Get<TabPage>("TP_" + page);
+        }
+
         public void Call(string method, params object[] args)
         {
             typeof(MainForm).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Form, args);

@@ -11,7 +11,7 @@ namespace GV300MT.Tests
     {
         private static void Read(DeviceSession s, string page)
         {
-            s.Get<TabControl>("TC_MainLayout").SelectedTab = s.Get<TabPage>("TP_" + page);
+            s.Open(page);
             s.Get<Button>("btnRead").PerformClick();
             Assert.True(s.PumpIdle());
         }

@@ -7,11 +7,6 @@ namespace GV300MT.Tests
 {
     public class MainWindowTests
     {
-        private static void Open(DeviceSession s, string page)
-        {
-            s.Get<TabControl>("TC_MainLayout").SelectedTab = s.Get<TabPage>("TP_" + page);
-        }
-
         private static void Execute(DeviceSession s)
         {
             s.Get<Button>("btnExecuteCmd").PerformClick();
@@ -45,7 +40,7 @@ namespace GV300MT.Tests
         {
             using (DeviceSession s = new DeviceSession())
             {
-                Open(s, "GTBSI");
+                s.Open("GTBSI");
                 TextBox apn = s.Get<TextBox>("TB_APN_GB_GTBSI_GPRSSetting");
                 TextBox backup = s.Get<TextBox>("TB_BackupUserName_GB_GTBSI_BackupGPRSSettings");
                 apn.Text = "internet.test";
@@ -69,7 +64,7 @@ namespace GV300MT.Tests
             {
                 CommandStatus last = CommandStatus.None;
                 s.Form.OnExecuteATCommand += (atc, status) => last = status;
-                Open(s, "GTBSI");
+                s.Open("GTBSI");
                 Program.strPassword = "111111";
                 s.Get<TextBox>("TB_APN_GB_GTBSI_GPRSSetting").Text = "x";
                 Execute(s);

@@ -8,11 +8,6 @@ namespace GV300MT.Tests
 {
     public class PageTests
     {
-        private static void Open(DeviceSession s, string page)
-        {
-            s.Get<TabControl>("TC_MainLayout").SelectedTab = s.Get<TabPage>("TP_" + page);
-        }
-
         /// <summary>
         /// Write field k of the preview (the password is field 0).
         /// </summary>
@@ -32,7 +27,7 @@ namespace GV300MT.Tests
         {
             using (DeviceSession s = new DeviceSession())
             {
-                Open(s, "GTFRI");
+                s.Open("GTFRI");
                 s.Get<NumericUpDown>("NUD_SendInterval_GB_GTFRI_BasicSetting").Value = 77;
                 Assert.Equal("77", Field(s, 8));
                 NumericUpDown igf = s.Get<NumericUpDown>("NUD_IGFReportInterval_GB_GTFRI_OtherSetting");
@@ -49,7 +44,7 @@ namespace GV300MT.Tests
                 eri.SetItemChecked(2, false);
                 Assert.Equal("0", Field(s, 14));
 
-                Open(s, "GTOWH");
+                s.Open("GTOWH");
                 CheckBox all = s.Get<CheckBox>("CB_CheckAll_DayOfWork_GB_GTOWH_BasicSetting");
                 all.Checked = false;
                 typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(all, new object[] { EventArgs.Empty });
@@ -63,7 +58,7 @@ namespace GV300MT.Tests
         {
             using (DeviceSession s = new DeviceSession())
             {
-                Open(s, "GTFFC");
+                s.Open("GTFFC");
                 ComboBox priority = s.Get<ComboBox>("CB_Priotity_GB_GTFFC_PrioritySettings");
                 NumericUpDown distance = s.Get<NumericUpDown>("NUD_FRIReportDistance_GB_GTFFC_FRISettings");
                 for (int i = 0; i < priority.Items.Count; i++)
@@ -96,9 +91,9 @@ namespace GV300MT.Tests
             {
                 NumericUpDown send = s.Get<NumericUpDown>("NUD_SendInterval_GB_GTFRI_BasicSetting");
                 NumericUpDown speed = s.Get<NumericUpDown>("NUD_MaxSpeed_GB_GTSPD_BasicSetting");
-                Open(s, "GTFRI");
+                s.Open("GTFRI");
                 send.Value = 66;
-                Open(s, "GTSPD");
+                s.Open("GTSPD");
                 speed.Value = 155;
                 s.Call("TSSB_ExecuteAll_Click", null, null);
                 Assert.True(s.Pump(() => s.LastMessage != ""));
@@ -107,7 +102,7 @@ namespace GV300MT.Tests
                 send.Value = 1;
                 speed.Value = 1;
                 Click(s, "btnRead");
-                Open(s, "GTFRI");
+                s.Open("GTFRI");
                 Click(s, "btnRead");
                 Assert.Equal(66, send.Value);
                 Assert.Equal(155, speed.Value);
