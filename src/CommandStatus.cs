@@ -6,13 +6,14 @@ namespace GV300MT
     {
         /// <summary>
         /// None and WaitingReceived are the names the batch handlers give the in-flight status,
-        /// so they share its value.
+        /// so they share its value. Executing stands between them: the name that ToString finds
+        /// for the shared value.
         /// </summary>
         None = 0,
 
-        WaitingReceived = 0,
-
         Executing = 0,
+
+        WaitingReceived = 0,
 
         OK,
 

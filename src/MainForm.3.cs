@@ -144,10 +144,11 @@ namespace GV300MT
             SENDDATA_RESULT sr = SENDDATA_RESULT.FALSE;
             if (atc.Type == CommandType.ComplexCommand)
             {
-                // Slow clock mode starts at Command[0] and leaves Step unchanged. Otherwise the
-                // IMEI step is skipped and the command starts at ReadVersion with Command[1].
+                // Slow clock mode starts at StopSlowClock with Command[0], also for a command
+                // queued again. Otherwise the command starts at ReadVersion with Command[1].
                 if (Program.bEnableSlowClockControl)
                 {
+                    atc.Step = CommandStep.StopSlowClock;
                     sr = SendData(atc.Command[0]);
                     TIMER_SendMessage.Interval = Program.COMMAND_SENDINTERVAL_CLOCK;
                 }

@@ -58,6 +58,33 @@ namespace GV300MT.Tests
         }
 
         [Fact]
+        public void ReExecuteSendsALoggedWriteAgainWithSlowClockControl()
+        {
+            using (DeviceSession s = new DeviceSession())
+            {
+                Program.bEnableSlowClockControl = true;
+                s.Open("GTBSI");
+                TextBox apn = s.Get<TextBox>("TB_APN_GB_GTBSI_GPRSSetting");
+                ListView log = s.Get<ListView>("LV_ATLog");
+                apn.Text = "first.apn";
+                Execute(s);
+                ListViewItem first = log.Items[log.Items.Count - 1];
+                apn.Text = "second.apn";
+                Execute(s);
+
+                foreach (ListViewItem item in log.Items)
+                    item.Selected = item == first;
+                s.Call("TSMI_ReExecute_Click", null, null);
+                Assert.True(s.PumpIdle());
+                Assert.Equal("OK", log.Items[log.Items.Count - 1].SubItems[3].Text);
+                apn.Text = "";
+                s.Get<Button>("btnRead").PerformClick();
+                Assert.True(s.PumpIdle());
+                Assert.Equal("first.apn", apn.Text);
+            }
+        }
+
+        [Fact]
         public void AWrongPasswordEndsAsPasswordError()
         {
             using (DeviceSession s = new DeviceSession())
