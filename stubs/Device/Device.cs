@@ -1,7 +1,9 @@
 // Stands in for the tracker device on the serial line. It reads commands (ending with CR) on
 // stdin and writes replies (ending with CRLF) on stdout; run.sh puts it behind a virtual serial
 // port. It echoes each command line, answers the identity reads, and stores each AT+GTxxx write
-// so that a read answers it back. It keeps no other rule of the real device.
+// so that a read answers it back: a command never written reads back with no item, GTPEO and
+// GTIDA read back in the layout the tool reads (ten point slots; pages of ten numbers), and a
+// GTCFG write with a new password makes it the password. It keeps no other rule of the device.
 // Options: --password P (default 000000), --imei I (15 digits), --protocol V, --aver NN, --vver NN.
 using System;
 using System.Collections.Generic;
@@ -33,8 +35,14 @@ namespace DeviceStandIn
         {
             { "GTIOB", new[] { 0, 4 } }, { "GTGEO", new[] { 0, 5 } }, { "GTFFC", new[] { 0, 5 } },
             { "GTTMP", new[] { 0, 4 } }, { "GTPEO", new[] { 0, 1 } }, { "GTCMD", new[] { 0, 1 } },
-            { "GTFSC", new[] { 1, 1 } }, { "GTUDF", new[] { 1, 1 } }, { "GTIDA", new[] { 1, 1 } },
+            { "GTFSC", new[] { 1, 1 } }, { "GTUDF", new[] { 1, 1 } },
         };
+
+        /// <summary>
+        /// GTIDA: phone numbers 1..250 by index, and the mode and the fields after the number list
+        /// of the last write.
+        /// </summary>
+        static string[] arrIDANumbers = Enumerable.Repeat("", 250).ToArray();
 
         static Stream output = Console.OpenStandardOutput();
 
@@ -99,12 +107,19 @@ namespace DeviceStandIn
                 if (fields.Count > 0 && fields[fields.Count - 1] == "FFFF$")
                     fields.RemoveAt(fields.Count - 1);
                 string head = write.Groups[1].Value;
+                if (head == "GTCFG" && fields.Count > 0 && fields[0] != "")
+                    strPassword = fields[0];
+                if (head == "GTPEO")
+                    fields = PEOReadLayout(fields);
                 int id = 0;
                 if (dicEntries.ContainsKey(head) && dicEntries[head][0] < fields.Count)
                     int.TryParse(fields[dicEntries[head][0]], out id);
                 if (!dicStored.ContainsKey(head))
                     dicStored[head] = new SortedDictionary<int, string>();
-                dicStored[head][id] = string.Join(",", fields);
+                if (head == "GTIDA")
+                    StoreIDA(fields, dicStored[head]);
+                else
+                    dicStored[head][id] = string.Join(",", fields);
             }
             else if (read.Success)
             {
@@ -116,15 +131,14 @@ namespace DeviceStandIn
                 string head = read.Groups[1].Value;
                 List<string> entries = dicStored.ContainsKey(head) ? dicStored[head].Values.ToList() : new List<string>();
                 int perLine = dicEntries.ContainsKey(head) ? dicEntries[head][1] : 1;
-                int i = 0;
-                do
+                if (entries.Count == 0)
+                    Reply(string.Format("+{0}:{1},{2}", head, strProtocolVer, strIMEI));
+                for (int i = 0; i < entries.Count; i += perLine)
                 {
                     // The line ends with the write's tail item, which the GTCMD read leaves out.
                     IEnumerable<string> items = new[] { strProtocolVer, strIMEI }.Concat(entries.Skip(i).Take(perLine)).Concat(new[] { "FFFF$" });
                     Reply(string.Format("+{0}:{1}", head, string.Join(",", items)));
-                    i += perLine;
                 }
-                while (i < entries.Count);
             }
             else if (cmd != "AT" && !cmd.StartsWith("AT+ESLP="))
             {
@@ -132,6 +146,38 @@ namespace DeviceStandIn
                 return;
             }
             Reply("OK");
+        }
+
+        /// <summary>
+        /// GTPEO write fields (id, mode, start, end, the points start..end, the rest) as the read
+        /// gives them: id, mode, ten longitude,latitude slots with the points in start..end, the rest.
+        /// </summary>
+        static List<string> PEOReadLayout(List<string> fields)
+        {
+            int start = int.Parse(fields[2]), end = int.Parse(fields[3]);
+            List<string> line = fields.Take(2).ToList();
+            for (int k = 1; k <= 10; k++)
+            {
+                bool written = k >= start && k <= end;
+                line.Add(written ? fields[4 + 2 * (k - start)] : "");
+                line.Add(written ? fields[5 + 2 * (k - start)] : "");
+            }
+            return line.Concat(fields.Skip(4 + 2 * (end - start + 1))).ToList();
+        }
+
+        /// <summary>
+        /// GTIDA write fields (mode, start, end, the numbers start..end, the rest): the numbers take
+        /// their indexes, and the read's 25 pages of ten are built with this write's other fields.
+        /// </summary>
+        static void StoreIDA(List<string> fields, SortedDictionary<int, string> pages)
+        {
+            int start = int.Parse(fields[1]), end = int.Parse(fields[2]);
+            for (int n = start; n <= end; n++)
+                arrIDANumbers[n - 1] = fields[3 + n - start];
+            IEnumerable<string> rest = fields.Skip(3 + end - start + 1);
+            for (int page = 0; page < 25; page++)
+                pages[page] = string.Join(",", new[] { fields[0], (page * 10 + 1).ToString(), (page * 10 + 10).ToString() }
+                    .Concat(arrIDANumbers.Skip(page * 10).Take(10)).Concat(rest));
         }
     }
 }

@@ -84,6 +84,42 @@ namespace GV300MT.Tests
             }
         }
 
+        /// <summary>
+        /// The read gives ten point slots: the first and last filled slot make the index range.
+        /// </summary>
+        [Fact]
+        public void APolygonFenceReadsBackItsPointsAndTheirIndexRange()
+        {
+            using (DeviceSession s = new DeviceSession())
+            {
+                s.Open("GTPEO");
+                s.Get<ComboBox>("CB_GEOID_GB_GTPEO_GeoFenceSetting").SelectedIndex = 1;
+                NumericUpDown start = s.Get<NumericUpDown>("NUD_Startindex_GB_GTPEO_GeoFenceSetting");
+                NumericUpDown end = s.Get<NumericUpDown>("NUD_Endindex_GB_GTPEO_GeoFenceSetting");
+                string[] written = new string[5];
+                for (int k = 2; k <= 4; k++)
+                {
+                    s.Get<NumericUpDown>("NUD_Longitude" + k + "_GB_GTPEO_GeoFenceSetting").Value = 100 + k;
+                    s.Get<NumericUpDown>("NUD_Latitude" + k + "_GB_GTPEO_GeoFenceSetting").Value = 20 + k;
+                    written[k] = s.Get<NumericUpDown>("NUD_Longitude" + k + "_GB_GTPEO_GeoFenceSetting").Text;
+                }
+                // The point boxes rebuild the preview when left; the index boxes on each change.
+                end.Value = 4;
+                start.Value = 2;
+                Click(s, "btnExecuteCmd");
+
+                for (int k = 2; k <= 4; k++)
+                    s.Get<NumericUpDown>("NUD_Longitude" + k + "_GB_GTPEO_GeoFenceSetting").Text = "";
+                start.Value = 1;
+                end.Value = 3;
+                Click(s, "btnRead");
+                Assert.Equal(2, start.Value);
+                Assert.Equal(4, end.Value);
+                for (int k = 2; k <= 4; k++)
+                    Assert.Equal(written[k], s.Get<NumericUpDown>("NUD_Longitude" + k + "_GB_GTPEO_GeoFenceSetting").Text);
+            }
+        }
+
         [Fact]
         public void ExecuteAllWritesThePagesThatReadBack()
         {
