@@ -105,7 +105,7 @@ namespace GV300MT.Tests
                 }
                 RawComView view = s.Form.rcvForm;
                 Assert.True(view.Visible);
-                Assert.True(s.Pump(() => DeviceSession.Get<TextBox>(view, "TB_RawLog").Text.Contains("+GTBSI:0100,123456789012345,")));
+                Assert.True(s.Pump(() => DeviceSession.Get<TextBox>(view, "TB_RawLog").Text.Contains("+GTBSI:0100,123456789012345")));
             }
         }
 
