@@ -39,8 +39,7 @@ namespace DeviceStandIn
         };
 
         /// <summary>
-        /// GTIDA: phone numbers 1..250 by index, and the mode and the fields after the number list
-        /// of the last write.
+        /// GTIDA: phone numbers 1..250 by index.
         /// </summary>
         static string[] arrIDANumbers = Enumerable.Repeat("", 250).ToArray();
 
