@@ -47,6 +47,11 @@ namespace GV300MT.Tests
             Assert.Equal(2, buffer.FindData(Encoding.ASCII.GetBytes("gh")));
             Assert.Equal("efghij", Encoding.ASCII.GetString(buffer.Read(6)));
             Assert.Equal(0, buffer.UsedLength);
+
+            // "xij" lands on the old bytes "ijcdefgh": a match may not run on past what was written.
+            buffer.Write(Encoding.ASCII.GetBytes("xij"));
+            Assert.Equal(-1, buffer.FindData(Encoding.ASCII.GetBytes("ijd")));
+            Assert.Equal(1, buffer.FindData(Encoding.ASCII.GetBytes("ij")));
         }
 
         [Fact]

@@ -82,7 +82,8 @@ namespace WinProtocol.Protocols
                 int iPatternLength = arrPattern.Length;
                 int iMatched = 0;
 
-                for(int iPos = m_iStartIndex + iOffset; iPos < m_iEndIndex - iMatched; iPos++)
+                // A match ends at or before the last written byte.
+                for(int iPos = m_iStartIndex + iOffset; iPos <= m_iEndIndex - iPatternLength; iPos++)
                 {
                     iMatched = 0;
                     for(int iCur = iPos; iCur < iPos + iPatternLength; iCur++)
