@@ -171,28 +171,26 @@ namespace GV300MT
                 for (int i = 0; i < CLB_InputIdMask_GB_GTUDF_MaskSettings.Items.Count; i++)
                 {
                     // Bit i of the stored mask ticks list item i, with item 0 as the lowest bit.
-                    // The shift is done on an int, so only the first 32 items can ever be ticked
-                    // even though the mask is a long. For example, a mask of 5 ticks items 0 and
-                    // 2.
-                    CLB_InputIdMask_GB_GTUDF_MaskSettings.SetItemChecked(i, ((InputIdMask & 1 << i) > 0));
+                    // For example, a mask of 5 ticks items 0 and 2.
+                    CLB_InputIdMask_GB_GTUDF_MaskSettings.SetItemChecked(i, ((InputIdMask & 1L << i) > 0));
                 }
 
                 long InzizoMask = indata.InzizoMask;
                 for (int i = 0; i < CLB_InzizoMask_GB_GTUDF_MaskSettings.Items.Count; i++)
                 {
-                    CLB_InzizoMask_GB_GTUDF_MaskSettings.SetItemChecked(i, ((InzizoMask & 1 << i) > 0));
+                    CLB_InzizoMask_GB_GTUDF_MaskSettings.SetItemChecked(i, ((InzizoMask & 1L << i) > 0));
                 }
 
                 long OutzizoMask = indata.OutzizoMask;
                 for (int i = 0; i < CLB_OutzizoMask_GB_GTUDF_MaskSettings.Items.Count; i++)
                 {
-                    CLB_OutzizoMask_GB_GTUDF_MaskSettings.SetItemChecked(i, ((OutzizoMask & 1 << i) > 0));
+                    CLB_OutzizoMask_GB_GTUDF_MaskSettings.SetItemChecked(i, ((OutzizoMask & 1L << i) > 0));
                 }
 
                 long StocmdIdMask = indata.StocmdIdMask;
                 for (int i = 0; i < CLB_StocmdIdMask_GB_GTUDF_MaskSettings.Items.Count; i++)
                 {
-                    CLB_StocmdIdMask_GB_GTUDF_MaskSettings.SetItemChecked(i, ((StocmdIdMask & 1 << i) > 0));
+                    CLB_StocmdIdMask_GB_GTUDF_MaskSettings.SetItemChecked(i, ((StocmdIdMask & 1L << i) > 0));
                 }
                 NUD_Debouncetime_GB_GTUDF_MainSettings.Value = indata.Debouncetime;
                 CB_Stocmdack_GB_GTUDF_MainSettings.SelectedIndex = indata.Stocmdack;

@@ -219,13 +219,13 @@ namespace GV300MT
 
 		/// <summary>
 		/// Builds a bit mask from a checklist, with bit i set when item i is ticked; for example,
-		/// ticks on items 0 and 2 give 5. The shift count of an int is taken modulo 32, so item 31
-		/// sets the sign bit and item 32 would reuse bit 0.
+		/// ticks on items 0 and 2 give 5. The mask is 64 bits wide, so each of up to 64 items gets
+		/// its own bit.
 		/// </summary>
-		private int CountClbCtrl(object sender, object reserved)
+		private long CountClbCtrl(object sender, object reserved)
 		{
 			CheckedListBox clb = (CheckedListBox)sender;
-			int mask = 0;
+			long mask = 0;
 			int i;
 			
 			CheckedListBox.ObjectCollection Items = clb.Items;
@@ -250,7 +250,7 @@ namespace GV300MT
 						if (e.Index == i) {
 							if ( e.NewValue == CheckState.Checked )
 							{
-								mask |= (1 << i);
+								mask |= (1L << i);
 							}
 							// Skips the stale read below so the old state cannot set a bit the
 							// user is clearing.
@@ -258,7 +258,7 @@ namespace GV300MT
 						}
 						if ( clb.GetItemChecked(i) )
 						{
-							mask |= (1 << i);
+							mask |= (1L << i);
 						}
 					}
 				}
@@ -269,7 +269,7 @@ namespace GV300MT
 				for ( i=0; i < Items.Count; i++ ) {
 					if ( clb.GetItemChecked(i) )
 					{
-						mask |= (1 << i);
+						mask |= (1L << i);
 					}
 				}
 			}

@@ -736,11 +736,11 @@ namespace GV300MT
                         {
                             if (y < CLB_InformationMask_Items.Count)
                             {
-                                CLB_InformationMask_GB_GTHRM_MaskSettings.SetItemChecked(y, ((CLB_InformationMask_Value & (1 << y)) > 0));
+                                CLB_InformationMask_GB_GTHRM_MaskSettings.SetItemChecked(y, ((CLB_InformationMask_Value & (1L << y)) > 0));
                             }
                             else
                             {
-                                CLB_ExpandINFMask_GTHRM.SetItemChecked(T_i, ((CLB_InformationMask_Value & (1 << y)) > 0));
+                                CLB_ExpandINFMask_GTHRM.SetItemChecked(T_i, ((CLB_InformationMask_Value & (1L << y)) > 0));
                                 T_i++;
                             }
                         }
@@ -1706,7 +1706,7 @@ namespace GV300MT
                         System.Windows.Forms.CheckedListBox.ObjectCollection GTCAN_Items = CLB_CANReportMask_GB_GTCAN_MaskSettings.Items;
                         for (int y = 0; y < GTCAN_Items.Count; y++)
                         {
-                            CLB_CANReportMask_GB_GTCAN_MaskSettings.SetItemChecked(y, ((GTCAN_Value & (1 << y)) > 0));
+                            CLB_CANReportMask_GB_GTCAN_MaskSettings.SetItemChecked(y, ((GTCAN_Value & (1L << y)) > 0));
                         }
                         CB_AdditionalEvent_GB_GTCAN_MainSettings.SelectedIndex = int.Parse(body[6]);
                         break;

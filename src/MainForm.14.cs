@@ -1814,7 +1814,7 @@ namespace GV300MT
                                 Int64 ReportMask = Convert.ToInt64(node.Attributes["CANReportMask"].InnerText, 16);
                                 System.Windows.Forms.CheckedListBox.ObjectCollection CANList = CLB_CANReportMask_GB_GTCAN_MaskSettings.Items;
                                 for (int cCnt = 0; cCnt < CANList.Count; cCnt++)
-                                    CLB_CANReportMask_GB_GTCAN_MaskSettings.SetItemChecked(cCnt, (ReportMask & (1 << cCnt)) > 0);
+                                    CLB_CANReportMask_GB_GTCAN_MaskSettings.SetItemChecked(cCnt, (ReportMask & (1L << cCnt)) > 0);
                                 // ReportMode and AdditionalEvent both set the same combo. When
                                 // both are present, AdditionalEvent is applied second and wins.
                                 if ((node.Attributes["ReportMode"] != null) && Int32.TryParse(node.Attributes["ReportMode"].InnerText, out i))
@@ -1884,19 +1884,19 @@ namespace GV300MT
                                 j = readItemUDF.InputIdMask;
                                 System.Windows.Forms.CheckedListBox.ObjectCollection List_InputId = CLB_InputIdMask_GB_GTUDF_MaskSettings.Items;
                                 for (int cCnt = 0; cCnt < List_InputId.Count; cCnt++)
-                                    CLB_InputIdMask_GB_GTUDF_MaskSettings.SetItemChecked(cCnt, (j & (1 << cCnt)) > 0);
+                                    CLB_InputIdMask_GB_GTUDF_MaskSettings.SetItemChecked(cCnt, (j & (1L << cCnt)) > 0);
                                 j = readItemUDF.InzizoMask;
                                 System.Windows.Forms.CheckedListBox.ObjectCollection List_Inzizo = CLB_InzizoMask_GB_GTUDF_MaskSettings.Items;
                                 for (int cCnt = 0; cCnt < List_Inzizo.Count; cCnt++)
-                                    CLB_InzizoMask_GB_GTUDF_MaskSettings.SetItemChecked(cCnt, (j & (1 << cCnt)) > 0);
+                                    CLB_InzizoMask_GB_GTUDF_MaskSettings.SetItemChecked(cCnt, (j & (1L << cCnt)) > 0);
                                 j = readItemUDF.OutzizoMask;
                                 System.Windows.Forms.CheckedListBox.ObjectCollection List_Outzizo = CLB_OutzizoMask_GB_GTUDF_MaskSettings.Items;
                                 for (int cCnt = 0; cCnt < List_Outzizo.Count; cCnt++)
-                                    CLB_OutzizoMask_GB_GTUDF_MaskSettings.SetItemChecked(cCnt, (j & (1 << cCnt)) > 0);
+                                    CLB_OutzizoMask_GB_GTUDF_MaskSettings.SetItemChecked(cCnt, (j & (1L << cCnt)) > 0);
                                 j = readItemUDF.StocmdIdMask;
                                 System.Windows.Forms.CheckedListBox.ObjectCollection List_Cmdid = CLB_StocmdIdMask_GB_GTUDF_MaskSettings.Items;
                                 for (int cCnt = 0; cCnt < List_Cmdid.Count; cCnt++)
-                                    CLB_StocmdIdMask_GB_GTUDF_MaskSettings.SetItemChecked(cCnt, (j & (1 << cCnt)) > 0);
+                                    CLB_StocmdIdMask_GB_GTUDF_MaskSettings.SetItemChecked(cCnt, (j & (1L << cCnt)) > 0);
                                 break;
                             default:
                                 break;

@@ -319,6 +319,9 @@ Console.WriteLine(key);
 		}
 		private void MEW_WatchDeletion_EventArrived(object sender, EventArrivedEventArgs e)
 		{
+			// WMI raises this on a worker thread: the port and the controls are handled on the
+			// window's thread.
+			if (InvokeRequired) { BeginInvoke(new EventArrivedEventHandler(MEW_WatchDeletion_EventArrived), sender, e); return; }
 			if (FormCS != null)
 				FormCS.RefreshCOMPort();
 			// Any USB removal fires this handler, so the port is closed only if its name no longer
@@ -340,6 +343,7 @@ Console.WriteLine(key);
 		}
 		private void MEW_WatchCreation_EventArrived(object sender, EventArrivedEventArgs e)
 		{
+			if (InvokeRequired) { BeginInvoke(new EventArrivedEventHandler(MEW_WatchCreation_EventArrived), sender, e); return; }
 			if (FormCS != null)
 				FormCS.RefreshCOMPort();
 			NI_Main.BalloonTipText = "We have found new COM ports available";
@@ -522,7 +526,7 @@ Console.WriteLine(key);
 		}
 		/// <summary>
 		/// This repeats the FormClosing cleanup, so disposing without closing still saves the last
-		/// port.
+		/// port, and then disposes the form itself.
 		/// </summary>
 		void IDisposable.Dispose()
 		{
@@ -533,6 +537,7 @@ Console.WriteLine(key);
 			myParser = null;
 			Settings.Default.LastOpenComPort = strPortName;
 			Settings.Default.Save();
+			base.Dispose();
 		}
 
 		private void UpdateExecutiveStatus(string status, CommandStatus parm, object nouse)

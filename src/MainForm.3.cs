@@ -134,9 +134,10 @@ namespace GV300MT
             atc.SendTime = DateTime.Now.ToString();
             ListViewItem item = new ListViewItem(new string[] { atc.ID.ToString(), atc.Text, atc.SendTime, atc.Result });
             item.Tag = atc;
-            atc.Obj = item;
+            // A command queued again keeps the row it already has in the log.
             if (!LV_ATLog.Items.Contains((ListViewItem)atc.Obj))
             {
+                atc.Obj = item;
                 LV_ATLog.Items.Add((ListViewItem)atc.Obj);
             }
             atLastCommand = atc;

@@ -461,10 +461,13 @@ namespace GV300MT
 					this.NUD_Endindex_GB_GTPEO_GeoFenceSetting.Value = 3M;
 				}
 			}
+			// A point box at zero rebuilds the preview on each change too. Removing the handler
+			// first keeps it attached once, however often the box is left at zero.
 			else if (sender.Equals(this.NUD_Latitude1_GB_GTPEO_GeoFenceSetting))
 			{
 				if (NUD_Latitude1_GB_GTPEO_GeoFenceSetting.Text == "" || NUD_Latitude1_GB_GTPEO_GeoFenceSetting.Text == "0.000000")
 				{
+					this.NUD_Latitude1_GB_GTPEO_GeoFenceSetting.ValueChanged -= CommandInput_TextChanged;
 					this.NUD_Latitude1_GB_GTPEO_GeoFenceSetting.ValueChanged += CommandInput_TextChanged;
 				}
 			}
@@ -472,6 +475,7 @@ namespace GV300MT
 			{
 				if (NUD_Latitude2_GB_GTPEO_GeoFenceSetting.Text == "" || NUD_Latitude2_GB_GTPEO_GeoFenceSetting.Text == "0.000000")
 				{
+					this.NUD_Latitude2_GB_GTPEO_GeoFenceSetting.ValueChanged -= CommandInput_TextChanged;
 					this.NUD_Latitude2_GB_GTPEO_GeoFenceSetting.ValueChanged += CommandInput_TextChanged;
 				}
 			}
@@ -479,6 +483,7 @@ namespace GV300MT
 			{
 				if (NUD_Latitude3_GB_GTPEO_GeoFenceSetting.Text == "" || NUD_Latitude3_GB_GTPEO_GeoFenceSetting.Text == "0.000000")
 				{
+					this.NUD_Latitude3_GB_GTPEO_GeoFenceSetting.ValueChanged -= CommandInput_TextChanged;
 					this.NUD_Latitude3_GB_GTPEO_GeoFenceSetting.ValueChanged += CommandInput_TextChanged;
 				}
 			}
@@ -486,6 +491,7 @@ namespace GV300MT
 			{
 				if (NUD_Latitude4_GB_GTPEO_GeoFenceSetting.Text == "" || NUD_Latitude4_GB_GTPEO_GeoFenceSetting.Text == "0.000000")
 				{
+					this.NUD_Latitude4_GB_GTPEO_GeoFenceSetting.ValueChanged -= CommandInput_TextChanged;
 					this.NUD_Latitude4_GB_GTPEO_GeoFenceSetting.ValueChanged += CommandInput_TextChanged;
 				}
 			}
@@ -493,6 +499,7 @@ namespace GV300MT
 			{
 				if (NUD_Latitude5_GB_GTPEO_GeoFenceSetting.Text == "" || NUD_Latitude5_GB_GTPEO_GeoFenceSetting.Text == "0.000000")
 				{
+					this.NUD_Latitude5_GB_GTPEO_GeoFenceSetting.ValueChanged -= CommandInput_TextChanged;
 					this.NUD_Latitude5_GB_GTPEO_GeoFenceSetting.ValueChanged += CommandInput_TextChanged;
 				}
 			}
@@ -500,6 +507,7 @@ namespace GV300MT
 			{
 				if (NUD_Latitude6_GB_GTPEO_GeoFenceSetting.Text == "" || NUD_Latitude6_GB_GTPEO_GeoFenceSetting.Text == "0.000000")
 				{
+					this.NUD_Latitude6_GB_GTPEO_GeoFenceSetting.ValueChanged -= CommandInput_TextChanged;
 					this.NUD_Latitude6_GB_GTPEO_GeoFenceSetting.ValueChanged += CommandInput_TextChanged;
 				}
 			}
@@ -507,6 +515,7 @@ namespace GV300MT
 			{
 				if (NUD_Latitude7_GB_GTPEO_GeoFenceSetting.Text == "" || NUD_Latitude7_GB_GTPEO_GeoFenceSetting.Text == "0.000000")
 				{
+					this.NUD_Latitude7_GB_GTPEO_GeoFenceSetting.ValueChanged -= CommandInput_TextChanged;
 					this.NUD_Latitude7_GB_GTPEO_GeoFenceSetting.ValueChanged += CommandInput_TextChanged;
 				}
 			}
@@ -514,6 +523,7 @@ namespace GV300MT
 			{
 				if (NUD_Latitude8_GB_GTPEO_GeoFenceSetting.Text == "" || NUD_Latitude8_GB_GTPEO_GeoFenceSetting.Text == "0.000000")
 				{
+					this.NUD_Latitude8_GB_GTPEO_GeoFenceSetting.ValueChanged -= CommandInput_TextChanged;
 					this.NUD_Latitude8_GB_GTPEO_GeoFenceSetting.ValueChanged += CommandInput_TextChanged;
 				}
 			}
@@ -521,6 +531,7 @@ namespace GV300MT
 			{
 				if (NUD_Latitude9_GB_GTPEO_GeoFenceSetting.Text == "" || NUD_Latitude9_GB_GTPEO_GeoFenceSetting.Text == "0.000000")
 				{
+					this.NUD_Latitude9_GB_GTPEO_GeoFenceSetting.ValueChanged -= CommandInput_TextChanged;
 					this.NUD_Latitude9_GB_GTPEO_GeoFenceSetting.ValueChanged += CommandInput_TextChanged;
 				}
 			}
@@ -528,6 +539,7 @@ namespace GV300MT
 			{
 				if (NUD_Latitude10_GB_GTPEO_GeoFenceSetting.Text == "" || NUD_Latitude10_GB_GTPEO_GeoFenceSetting.Text == "0.000000")
 				{
+					this.NUD_Latitude10_GB_GTPEO_GeoFenceSetting.ValueChanged -= CommandInput_TextChanged;
 					this.NUD_Latitude10_GB_GTPEO_GeoFenceSetting.ValueChanged += CommandInput_TextChanged;
 				}
 			}
@@ -535,6 +547,7 @@ namespace GV300MT
 			{
 				if (NUD_Longitude1_GB_GTPEO_GeoFenceSetting.Text == "" || NUD_Longitude1_GB_GTPEO_GeoFenceSetting.Text == "0.000000")
 				{
+					this.NUD_Longitude1_GB_GTPEO_GeoFenceSetting.ValueChanged -= CommandInput_TextChanged;
 					this.NUD_Longitude1_GB_GTPEO_GeoFenceSetting.ValueChanged += CommandInput_TextChanged;
 				}
 			}
@@ -542,6 +555,7 @@ namespace GV300MT
 			{
 				if (NUD_Longitude2_GB_GTPEO_GeoFenceSetting.Text == "" || NUD_Longitude2_GB_GTPEO_GeoFenceSetting.Text == "0.000000")
 				{
+					this.NUD_Longitude2_GB_GTPEO_GeoFenceSetting.ValueChanged -= CommandInput_TextChanged;
 					this.NUD_Longitude2_GB_GTPEO_GeoFenceSetting.ValueChanged += CommandInput_TextChanged;
 				}
 			}
@@ -549,6 +563,7 @@ namespace GV300MT
 			{
 				if (NUD_Longitude3_GB_GTPEO_GeoFenceSetting.Text == "" || NUD_Longitude3_GB_GTPEO_GeoFenceSetting.Text == "0.000000")
 				{
+					this.NUD_Longitude3_GB_GTPEO_GeoFenceSetting.ValueChanged -= CommandInput_TextChanged;
 					this.NUD_Longitude3_GB_GTPEO_GeoFenceSetting.ValueChanged += CommandInput_TextChanged;
 				}
 			}
@@ -556,6 +571,7 @@ namespace GV300MT
 			{
 				if (NUD_Longitude4_GB_GTPEO_GeoFenceSetting.Text == "" || NUD_Longitude4_GB_GTPEO_GeoFenceSetting.Text == "0.000000")
 				{
+					this.NUD_Longitude4_GB_GTPEO_GeoFenceSetting.ValueChanged -= CommandInput_TextChanged;
 					this.NUD_Longitude4_GB_GTPEO_GeoFenceSetting.ValueChanged += CommandInput_TextChanged;
 				}
 			}
@@ -563,6 +579,7 @@ namespace GV300MT
 			{
 				if (NUD_Longitude5_GB_GTPEO_GeoFenceSetting.Text == "" || NUD_Longitude5_GB_GTPEO_GeoFenceSetting.Text == "0.000000")
 				{
+					this.NUD_Longitude5_GB_GTPEO_GeoFenceSetting.ValueChanged -= CommandInput_TextChanged;
 					this.NUD_Longitude5_GB_GTPEO_GeoFenceSetting.ValueChanged += CommandInput_TextChanged;
 				}
 			}
@@ -570,6 +587,7 @@ namespace GV300MT
 			{
 				if (NUD_Longitude6_GB_GTPEO_GeoFenceSetting.Text == "" || NUD_Longitude6_GB_GTPEO_GeoFenceSetting.Text == "0.000000")
 				{
+					this.NUD_Longitude6_GB_GTPEO_GeoFenceSetting.ValueChanged -= CommandInput_TextChanged;
 					this.NUD_Longitude6_GB_GTPEO_GeoFenceSetting.ValueChanged += CommandInput_TextChanged;
 				}
 			}
@@ -577,6 +595,7 @@ namespace GV300MT
 			{
 				if (NUD_Longitude7_GB_GTPEO_GeoFenceSetting.Text == "" || NUD_Longitude7_GB_GTPEO_GeoFenceSetting.Text == "0.000000")
 				{
+					this.NUD_Longitude7_GB_GTPEO_GeoFenceSetting.ValueChanged -= CommandInput_TextChanged;
 					this.NUD_Longitude7_GB_GTPEO_GeoFenceSetting.ValueChanged += CommandInput_TextChanged;
 				}
 			}
@@ -584,6 +603,7 @@ namespace GV300MT
 			{
 				if (NUD_Longitude8_GB_GTPEO_GeoFenceSetting.Text == "" || NUD_Longitude8_GB_GTPEO_GeoFenceSetting.Text == "0.000000")
 				{
+					this.NUD_Longitude8_GB_GTPEO_GeoFenceSetting.ValueChanged -= CommandInput_TextChanged;
 					this.NUD_Longitude8_GB_GTPEO_GeoFenceSetting.ValueChanged += CommandInput_TextChanged;
 				}
 			}
@@ -591,11 +611,13 @@ namespace GV300MT
 			{
 				if (NUD_Longitude9_GB_GTPEO_GeoFenceSetting.Text == "" || NUD_Longitude9_GB_GTPEO_GeoFenceSetting.Text == "0.000000")
 				{
+					this.NUD_Longitude9_GB_GTPEO_GeoFenceSetting.ValueChanged -= CommandInput_TextChanged;
 					this.NUD_Longitude9_GB_GTPEO_GeoFenceSetting.ValueChanged += CommandInput_TextChanged;
 				}
 			}
 			else if (sender.Equals(this.NUD_Longitude10_GB_GTPEO_GeoFenceSetting) && (NUD_Longitude10_GB_GTPEO_GeoFenceSetting.Text == "" || NUD_Longitude10_GB_GTPEO_GeoFenceSetting.Text == "0.000000"))
 			{
+				this.NUD_Longitude10_GB_GTPEO_GeoFenceSetting.ValueChanged -= CommandInput_TextChanged;
 				this.NUD_Longitude10_GB_GTPEO_GeoFenceSetting.ValueChanged += CommandInput_TextChanged;
 			}
 			// The preview is rebuilt for the command named by the selected tab's caption. Both the

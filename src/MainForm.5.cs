@@ -77,8 +77,9 @@ namespace GV300MT
 
             // The batch count is the size of the inclusive index range divided by eight, rounded
             // up. Example: start 1 and end 20 give 20 indices; 20 % 8 is 4, so the count is 20 / 8
-            // + 1 = 3 batches (1-8, 9-16, 17-20). Start 1 and end 16 give exactly 2.
-            if (Convert.ToInt32(NUD_EndIndex_GB_GTIDA_MainSettings.Value + 1 - NUD_StartIndex_GB_GTIDA_MainSettings.Value) % 8 == 0)
+            // + 1 = 3 batches (1-8, 9-16, 17-20). Start 1 and end 16 give exactly 2. A start above
+            // the end gives none: its negative count leaves a remainder of 0 or below.
+            if (Convert.ToInt32(NUD_EndIndex_GB_GTIDA_MainSettings.Value + 1 - NUD_StartIndex_GB_GTIDA_MainSettings.Value) % 8 <= 0)
             {
                 icount = Convert.ToInt32(NUD_EndIndex_GB_GTIDA_MainSettings.Value + 1 - NUD_StartIndex_GB_GTIDA_MainSettings.Value) / 8;
             }

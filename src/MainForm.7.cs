@@ -346,8 +346,9 @@ namespace GV300MT
                         // example, start 1 and end 20 give 20 entries; 20 % 8 is 4, so the count
                         // is 20 / 8 + 1 = 3 groups (1–8, 9–16, 17–20). Start 1 and end 16 give
                         // exactly 2 groups. Start 5 and end 4 give 0 groups, so nothing is sent
-                        // for GTIDA.
-                        if (Convert.ToInt32(NUD_EndIndex_GB_GTIDA_MainSettings.Value - NUD_StartIndex_GB_GTIDA_MainSettings.Value + 1) % 8 == 0)
+                        // for GTIDA; so does any start above the end, whose negative count leaves
+                        // a remainder below 0.
+                        if (Convert.ToInt32(NUD_EndIndex_GB_GTIDA_MainSettings.Value - NUD_StartIndex_GB_GTIDA_MainSettings.Value + 1) % 8 <= 0)
                         {
                             GTIDAGroupNumber = Convert.ToInt32(NUD_EndIndex_GB_GTIDA_MainSettings.Value - NUD_StartIndex_GB_GTIDA_MainSettings.Value + 1) / 8;
                         }

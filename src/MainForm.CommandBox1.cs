@@ -61,7 +61,7 @@ namespace GV300MT
         /// </summary>
         private string BuildGTCFGCommand(object reserved, string mode)
         {
-            int iGSMReport = (CB_GSMReport_GB_GTCFG_MaskSetting.SelectedIndex << 14) | CountClbCtrl(CLB_GSMReport_GB_GTCFG_MaskSetting, reserved);
+            int iGSMReport = (CB_GSMReport_GB_GTCFG_MaskSetting.SelectedIndex << 14) | (int)CountClbCtrl(CLB_GSMReport_GB_GTCFG_MaskSetting, reserved);
             return string.Format("AT+GTCFG={0},{1},{2},{3},{4},,,{5},{6},,{7},{8},{9},{10},{11},{12},{13},{14},{15},{16},{17},,,,,FFFF$",
                 Program.strPassword,
                 TB_NewPassword_GB_GTCFG_OtherSetting.Text,

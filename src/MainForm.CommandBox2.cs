@@ -231,8 +231,8 @@ namespace GV300MT
                 READDATA_GTIOB_ITEM_LIST[id] = new READDATA_GTIOB_ITEM
                 {
                     IOBID = id,
-                    InputMask = CountClbCtrl(CLB_InputMask_GB_GTIOB_InputSetting, reserved),
-                    TriggerMask = CountClbCtrl(CLB_TriggerMask_GB_GTIOB_InputSetting, reserved),
+                    InputMask = (int)CountClbCtrl(CLB_InputMask_GB_GTIOB_InputSetting, reserved),
+                    TriggerMask = (int)CountClbCtrl(CLB_TriggerMask_GB_GTIOB_InputSetting, reserved),
                     SamplePeriod = (int)NUD_SamplePeriod_GB_GTIOB_InputSetting.Value,
                     OutputID = CB_OutputID_GB_GTIOB_InputSetting.SelectedIndex,
                     OutputActive = CB_OutputActive_GB_GTIOB_InputSetting.Checked,

@@ -281,7 +281,7 @@ namespace GV300MT
                 Program.strPassword,
                 iSubCommand >= 15 ? (iSubCommand - 5).ToString() : iSubCommand.ToString("X"),
                 CB_MaskChoice_BaseChoice.SelectedIndex == 1
-                    ? ((uint)CountClbCtrl(CLB_Mask_GTRTO_MaskSettings, reserved)).ToString("X16")
+                    ? CountClbCtrl(CLB_Mask_GTRTO_MaskSettings, reserved).ToString("X16")
                     : CB_SingleATcommand_GB_GTRTO_BasicSetting.Text);
         }
 

@@ -2321,7 +2321,7 @@ namespace GV300MT
             this.TIMER_System.Interval = 1000;
             this.TIMER_COMHangup.Interval = 1000;
             this.Activated += new System.EventHandler(this.MainForm_Activated);
-            this.Leave += new System.EventHandler(this.MainForm_Leave);
+            this.Deactivate += new System.EventHandler(this.MainForm_Leave);
             this.TT_Main.Popup += new System.Windows.Forms.PopupEventHandler(this.TT_Main_Popup);
             this.TSMI_ConnectionSetting.Click += new System.EventHandler(this.TSMI_ConnectionSetting_Click);
             this.TSMI_Options.Click += new System.EventHandler(this.TSMI_Options_Click);

@@ -1,4 +1,5 @@
 using System.IO;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using GV300MT;
 using Xunit;
@@ -22,6 +23,10 @@ namespace GV300MT.Tests
                 Assert.Contains(DeviceSession.PORT + " is Opened, IMEI is 123456789012345", status);
                 Assert.Contains("Software Version is A01V00", status);
                 Assert.False(s.Get<ToolStripButton>("TSB_WarningCount").Visible);
+
+                // A using block disposes the window through IDisposable: the form goes as well.
+                ((System.IDisposable)s.Form).Dispose();
+                Assert.True(s.Form.IsDisposed);
             }
         }
 
@@ -54,6 +59,16 @@ namespace GV300MT.Tests
                 Assert.True(s.PumpIdle());
                 Assert.Equal("internet.test", apn.Text);
                 Assert.Equal("backupuser", backup.Text);
+
+                // A CAN report mask from the device with bit 32 set leaves item 31 clear.
+                s.Form.ExecuteCmd("AT+GTCAN=000000,0,10,10,100000001,0,,,,,FFFF$", "Write GTCAN", CommandType.ComplexCommand);
+                Assert.True(s.PumpIdle());
+                s.Open("GTCAN");
+                s.Get<Button>("btnRead").PerformClick();
+                Assert.True(s.PumpIdle());
+                CheckedListBox can = s.Get<CheckedListBox>("CLB_CANReportMask_GB_GTCAN_MaskSettings");
+                Assert.True(can.GetItemChecked(0));
+                Assert.False(can.GetItemChecked(31));
             }
         }
 
@@ -74,9 +89,11 @@ namespace GV300MT.Tests
 
                 foreach (ListViewItem item in log.Items)
                     item.Selected = item == first;
+                int rows = log.Items.Count;
                 s.Call("TSMI_ReExecute_Click", null, null);
                 Assert.True(s.PumpIdle());
-                Assert.Equal("OK", log.Items[log.Items.Count - 1].SubItems[3].Text);
+                Assert.Equal(rows, log.Items.Count);
+                Assert.Equal("OK", first.SubItems[3].Text);
                 apn.Text = "";
                 s.Get<Button>("btnRead").PerformClick();
                 Assert.True(s.PumpIdle());
@@ -117,20 +134,30 @@ namespace GV300MT.Tests
             {
                 TextBox apn = s.Get<TextBox>("TB_APN_GB_GTBSI_GPRSSetting");
                 NumericUpDown port = s.Get<NumericUpDown>("NUD_MainServerPort_GB_GTSRI_BackendServerSetting");
-                apn.Text = "saved.apn";
+                apn.Text = "saved & <\"apn\">";
                 port.Value = 6001;
                 s.FilePath = Path.Combine(Path.GetTempPath(), "gv300mt-test.000000");
                 File.Delete(s.FilePath);
                 s.Call("TSB_SaveAllConfiguration_Click", null, null);
                 Assert.Equal("Saving all configuration is successful!", s.LastMessage);
-                Assert.Contains("APN=\"saved.apn\"", File.ReadAllText(s.FilePath));
+                Assert.Contains("APN=\"saved &amp; &lt;&quot;apn&quot;&gt;\"", File.ReadAllText(s.FilePath));
+                // Masks with bit 32 set, as a file may hold them, leave item 31 clear.
+                string text = Regex.Replace(File.ReadAllText(s.FilePath), "CANReportMask=\"[0-9A-F]*\"", "CANReportMask=\"100000000\"");
+                File.WriteAllText(s.FilePath, text.Replace("InputIdMask0=\"0\"", "InputIdMask0=\"100000000\""));
 
                 apn.Text = "changed";
                 port.Value = 1;
                 s.Call("TSB_RealAllConfigurationFromFile_Click", null, null);
                 Assert.Equal("Loading all configuration is successful!", s.LastMessage);
-                Assert.Equal("saved.apn", apn.Text);
+                Assert.Equal("saved & <\"apn\">", apn.Text);
                 Assert.Equal(6001, port.Value);
+                Assert.False(s.Get<CheckedListBox>("CLB_CANReportMask_GB_GTCAN_MaskSettings").GetItemChecked(31));
+                CheckedListBox input = s.Get<CheckedListBox>("CLB_InputIdMask_GB_GTUDF_MaskSettings");
+                Assert.False(input.GetItemChecked(31));
+                NumericUpDown group = s.Get<NumericUpDown>("NUD_Groupid_GB_GTUDF_MainSettings");
+                group.Value = 1;
+                group.Value = 0;
+                Assert.False(input.GetItemChecked(31));
             }
         }
 

@@ -16,6 +16,14 @@ namespace GV300MT.Tests
             return s.Get<TextBox>("TB_Command").Text.Split(',')[k];
         }
 
+        private static bool Logged(DeviceSession s, string text)
+        {
+            foreach (ListViewItem row in s.Get<ListView>("LV_ATLog").Items)
+                if (row.SubItems[1].Text.StartsWith(text))
+                    return true;
+            return false;
+        }
+
         private static void Click(DeviceSession s, string button)
         {
             s.Get<Button>(button).PerformClick();
@@ -50,6 +58,13 @@ namespace GV300MT.Tests
                 typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(all, new object[] { EventArgs.Empty });
                 Assert.True(all.Checked);
                 Assert.Equal("7F", Field(s, 2));
+
+                // The GTRTO mask has 64 items, one bit each.
+                s.Open("GTRTO");
+                s.Get<ComboBox>("CB_SubCommand_GB_GTRTO_BasicSetting").SelectedIndex = 2;
+                s.Get<ComboBox>("CB_MaskChoice_BaseChoice").SelectedIndex = 1;
+                s.Get<CheckedListBox>("CLB_Mask_GTRTO_MaskSettings").SetItemChecked(40, true);
+                Assert.Equal("0000010000000000", Field(s, 2));
             }
         }
 
@@ -131,9 +146,12 @@ namespace GV300MT.Tests
                 send.Value = 66;
                 s.Open("GTSPD");
                 speed.Value = 155;
+                // A GTIDA start index above the end index writes no phone number list.
+                s.Get<NumericUpDown>("NUD_StartIndex_GB_GTIDA_MainSettings").Value = 4;
                 s.Call("TSSB_ExecuteAll_Click", null, null);
                 Assert.True(s.Pump(() => s.LastMessage != ""));
                 Assert.Equal("Write all settings successfully.", s.LastMessage);
+                Assert.False(Logged(s, "Write GTIDA"));
 
                 send.Value = 1;
                 speed.Value = 1;
