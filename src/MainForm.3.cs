@@ -41,7 +41,7 @@ namespace GV300MT
             atc.bForceResendUntilSucceed = bForce;
             atc.iMessageHangup = iHangupTime;
             // This row is only attached to the command. The log row is rebuilt and added when the
-            // command is dequeued.
+            // command is first dequeued.
             ListViewItem item = new ListViewItem(new string[] { atc.ID.ToString(), atc.Text, atc.SendTime, atc.Result });
             item.Tag = atc;
             atc.Obj = item;

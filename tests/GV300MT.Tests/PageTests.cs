@@ -16,14 +16,6 @@ namespace GV300MT.Tests
             return s.Get<TextBox>("TB_Command").Text.Split(',')[k];
         }
 
-        private static bool Logged(DeviceSession s, string text)
-        {
-            foreach (ListViewItem row in s.Get<ListView>("LV_ATLog").Items)
-                if (row.SubItems[1].Text.StartsWith(text))
-                    return true;
-            return false;
-        }
-
         private static void Click(DeviceSession s, string button)
         {
             s.Get<Button>(button).PerformClick();
@@ -151,7 +143,8 @@ namespace GV300MT.Tests
                 s.Call("TSSB_ExecuteAll_Click", null, null);
                 Assert.True(s.Pump(() => s.LastMessage != ""));
                 Assert.Equal("Write all settings successfully.", s.LastMessage);
-                Assert.False(Logged(s, "Write GTIDA"));
+                foreach (ListViewItem row in s.Get<ListView>("LV_ATLog").Items)
+                    Assert.DoesNotContain("Write GTIDA", row.SubItems[1].Text);
 
                 send.Value = 1;
                 speed.Value = 1;
