@@ -153,6 +153,16 @@ namespace GV300MT.Tests
                 Click(s, "btnRead");
                 Assert.Equal(66, send.Value);
                 Assert.Equal(155, speed.Value);
+
+                // Again with the GTIDA page shown and a phone number list to write.
+                s.Open("GTIDA");
+                s.Get<NumericUpDown>("NUD_StartIndex_GB_GTIDA_MainSettings").Value = 1;
+                s.Get<NumericUpDown>("NUD_EndIndex_GB_GTIDA_MainSettings").Value = 20;
+                s.Get<TextBox>("TB_PhoneNumber1_GB_GTIDA_PhoneNumberListSetting").Text = "13800000001";
+                s.LastMessage = "";
+                s.Call("TSSB_ExecuteAll_Click", null, null);
+                Assert.True(s.Pump(() => s.LastMessage != ""));
+                Assert.Equal("Write all settings successfully.", s.LastMessage);
             }
         }
     }
