@@ -29,7 +29,7 @@ namespace DeviceStandIn
 
         /// <summary>
         /// Pages with several entries: which write field holds the entry id, and how many entries
-        /// one read line carries (as UpdateReadDataInner in MainForm.13 reads them).
+        /// one read line carries (as UpdateReadDataInner in MainForm.ReadData reads them).
         /// </summary>
         static Dictionary<string, int[]> dicEntries = new Dictionary<string, int[]>
         {

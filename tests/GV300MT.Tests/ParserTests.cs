@@ -9,7 +9,7 @@ namespace GV300MT.Tests
     public class ParserTests
     {
         /// <summary>
-        /// As MainForm.2 reads the port: Write what arrived, then take sentences until null.
+        /// As MainForm.Connection reads the port: Write what arrived, then take sentences until null.
         /// </summary>
         private static List<string> Receive(MyParser parser, string chunk)
         {
