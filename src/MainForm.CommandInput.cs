@@ -91,10 +91,10 @@ namespace GV300MT
 			{
 				// Modes 3 and 4 show a hint, and the group box grows to 127 to make room for it.
 				// Every other mode shrinks the box to 69 and leaves the hint text unchanged.
-				int num = this.CB_ReportMode_GB_GTQSS_BasicSetting.SelectedIndex;
-				if (num != 3)
+				int reportMode = this.CB_ReportMode_GB_GTQSS_BasicSetting.SelectedIndex;
+				if (reportMode != 3)
 				{
-					if (num != 4)
+					if (reportMode != 4)
 					{
 						this.GB_GTQSS_BasicSetting.Height = 69;
 					}

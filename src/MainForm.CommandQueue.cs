@@ -332,8 +332,7 @@ namespace GV300MT
         /// <param name="e"></param>
         private void NI_Main_MouseDoubleClick(object sender, MouseEventArgs e)
         {
-            FormWindowState state = this.WindowState;
-            if (state == FormWindowState.Minimized)
+            if (this.WindowState == FormWindowState.Minimized)
             {
                 this.WindowState = FormWindowState.Normal;
             }

@@ -69,21 +69,21 @@ namespace GV300MT
 			TIMER_SendMessage.Interval = Program.COMMAND_SENDINTERVAL;
 			//Watch for COM ports
 			try{
-				WqlEventQuery wql = new WqlEventQuery();
-				wql.EventClassName = "__InstanceCreationEvent";
-				wql.Condition = "TargetInstance ISA 'Win32_USBControllerDevice'";
+				WqlEventQuery wqlCreation = new WqlEventQuery();
+				wqlCreation.EventClassName = "__InstanceCreationEvent";
+				wqlCreation.Condition = "TargetInstance ISA 'Win32_USBControllerDevice'";
 				// WMI polls for USB controller device changes every 500 ms. A failure to start
 				// either watcher is logged and the form still loads.
-				wql.WithinInterval = new TimeSpan(0, 0, 0, 0, 500);
-				MEW_WatchCreation = new ManagementEventWatcher(wql);
+				wqlCreation.WithinInterval = new TimeSpan(0, 0, 0, 0, 500);
+				MEW_WatchCreation = new ManagementEventWatcher(wqlCreation);
 				MEW_WatchCreation.EventArrived+= new EventArrivedEventHandler(MEW_WatchCreation_EventArrived);
 				MEW_WatchCreation.Start();
 
-				WqlEventQuery wql2 = new WqlEventQuery();
-				wql2.EventClassName = "__InstanceDeletionEvent";
-				wql2.Condition = "TargetInstance ISA 'Win32_USBControllerDevice'";
-				wql2.WithinInterval = new TimeSpan(0, 0, 0, 0, 500);
-				MEW_WatchDeletion = new ManagementEventWatcher(wql2);
+				WqlEventQuery wqlDeletion = new WqlEventQuery();
+				wqlDeletion.EventClassName = "__InstanceDeletionEvent";
+				wqlDeletion.Condition = "TargetInstance ISA 'Win32_USBControllerDevice'";
+				wqlDeletion.WithinInterval = new TimeSpan(0, 0, 0, 0, 500);
+				MEW_WatchDeletion = new ManagementEventWatcher(wqlDeletion);
 				MEW_WatchDeletion.EventArrived += new EventArrivedEventHandler(MEW_WatchDeletion_EventArrived);
 				MEW_WatchDeletion.Start();
 			}catch(Exception exc) { Program.WriteSystemLog(exc); }
@@ -164,13 +164,11 @@ Console.WriteLine(key);
 		protected override void WndProc(ref Message m)
 		{
 			const int WM_HOTKEY = 0x0312;
-			int msg = m.Msg;
-			switch (msg)
+			switch (m.Msg)
 			{
 				case WM_HOTKEY:
 					{
-						IntPtr wParam = m.WParam;
-						int id = wParam.ToInt32();
+						int id = m.WParam.ToInt32();
 						switch (id)
 						{
 							case 100:
@@ -424,7 +422,7 @@ Console.WriteLine(key);
 						else if (orgStr == "Password error")
 							UpdateExecutiveStatus(orgStr, CommandStatus.PasswordError, "");
 						else if (orgStr == "OK" || orgStr == "ERROR")
-							UpdateExecutiveStatus(orgStr, (CommandStatus)(orgStr == "OK" ? CommandStatus.OK : CommandStatus.ERROR), "");
+							UpdateExecutiveStatus(orgStr, orgStr == "OK" ? CommandStatus.OK : CommandStatus.ERROR, "");
 						else if (orgStr.StartsWith("SubEdition"))
 						{
 							Program.Device_SubVersion = orgStr.Substring(orgStr.IndexOf(":") + 1);
@@ -742,13 +740,13 @@ Console.WriteLine(key);
 			}
 		}
 
-		private void UpdateCurrentStatus(string imei, string ver, string v2)
+		private void UpdateCurrentStatus(string imei, string ver, string subVersion)
 		{
 			delegateUpdateStatus du = new delegateUpdateStatus(UpdateCurrentStatusInner);
-			object[] p = { imei, ver, v2 };
+			object[] p = { imei, ver, subVersion };
 			Invoke(du, p);
 		}
-		private void UpdateCurrentStatusInner(object imei, object ver, object v2)
+		private void UpdateCurrentStatusInner(object imei, object ver, object subVersion)
 		{
 			// With no port object, the status bar shows "Nothing is Opened".
 			string port = "Nothing";
@@ -766,7 +764,7 @@ Console.WriteLine(key);
 				{
 					// The version check runs only when a SubEdition string is passed, which
 					// happens right after one is parsed.
-					if (v2.ToString() != "")
+					if (subVersion.ToString() != "")
 					{
 						bool bIsMore;
 						// Versions are compared as numbers, A first and then V. For example, tool

@@ -68,113 +68,113 @@ public partial class MainForm : Form
 	/// </summary>
 	private void InitMask()
 	{
-		int num = Convert.ToInt32("003F", 16);
+		int cfgReportCompositionMask = Convert.ToInt32("003F", 16);
 		// Bit i of the mask sets item i. The masks below are int and use 1 << i, and C# masks an
 		// int shift count to five bits. A list with more than 32 items would therefore wrap around
 		// and test bit 0 again at item 32. Items past the highest set bit are unchecked. 0x3F sets
 		// bits 0 to 5, so only the first six items start checked.
 		for (int i = 0; i < CLB_ReportCompositionMask_GB_GTCFG_MaskSetting.Items.Count; i++)
 		{
-			CLB_ReportCompositionMask_GB_GTCFG_MaskSetting.SetItemChecked(i, (num & (1 << i)) > 0);
+			CLB_ReportCompositionMask_GB_GTCFG_MaskSetting.SetItemChecked(i, (cfgReportCompositionMask & (1 << i)) > 0);
 		}
 		// 0x3FFF checks the first fourteen items.
-		int num2 = Convert.ToInt32("3FFF", 16);
-		for (int j = 0; j < CLB_EventMask_GB_GTCFG_MaskSetting.Items.Count; j++)
+		int cfgEventMask = Convert.ToInt32("3FFF", 16);
+		for (int i = 0; i < CLB_EventMask_GB_GTCFG_MaskSetting.Items.Count; i++)
 		{
-			CLB_EventMask_GB_GTCFG_MaskSetting.SetItemChecked(j, (num2 & (1 << j)) > 0);
+			CLB_EventMask_GB_GTCFG_MaskSetting.SetItemChecked(i, (cfgEventMask & (1 << i)) > 0);
 		}
 		// 0x1F checks the first five items.
-		int num3 = Convert.ToInt32("1F", 16);
-		for (int k = 0; k < CLB_GSMReport_GB_GTCFG_MaskSetting.Items.Count; k++)
+		int gsmReportMask = Convert.ToInt32("1F", 16);
+		for (int i = 0; i < CLB_GSMReport_GB_GTCFG_MaskSetting.Items.Count; i++)
 		{
-			CLB_GSMReport_GB_GTCFG_MaskSetting.SetItemChecked(k, (num3 & (1 << k)) > 0);
+			CLB_GSMReport_GB_GTCFG_MaskSetting.SetItemChecked(i, (gsmReportMask & (1 << i)) > 0);
 		}
-		int num4 = Convert.ToInt32("1F", 16);
-		for (int l = 0; l < CLB_DayOfWork_GB_GTOWH_BasicSetting.Items.Count; l++)
+		int dayOfWorkMask = Convert.ToInt32("1F", 16);
+		for (int i = 0; i < CLB_DayOfWork_GB_GTOWH_BasicSetting.Items.Count; i++)
 		{
-			CLB_DayOfWork_GB_GTOWH_BasicSetting.SetItemChecked(l, (num4 & (1 << l)) > 0);
+			CLB_DayOfWork_GB_GTOWH_BasicSetting.SetItemChecked(i, (dayOfWorkMask & (1 << i)) > 0);
 		}
-		int num5 = Convert.ToInt32("7F", 16);
-		for (int m = 0; m < CLB_ACKMask_GB_GTHRM_MaskSettings.Items.Count; m++)
+		int ackMask = Convert.ToInt32("7F", 16);
+		for (int i = 0; i < CLB_ACKMask_GB_GTHRM_MaskSettings.Items.Count; i++)
 		{
-			CLB_ACKMask_GB_GTHRM_MaskSettings.SetItemChecked(m, (num5 & (1 << m)) > 0);
+			CLB_ACKMask_GB_GTHRM_MaskSettings.SetItemChecked(i, (ackMask & (1 << i)) > 0);
 		}
 		// 0x3FEFFFF sets bits 0 to 25 except bit 20. Items 0 to 19 and 21 to 25 start checked, and
 		// item 20 starts unchecked.
-		int num6 = Convert.ToInt32("3FEFFFF", 16);
-		for (int n = 0; n < CLB_ResponseMask_GB_GTHRM_MaskSettings.Items.Count; n++)
+		int responseMask = Convert.ToInt32("3FEFFFF", 16);
+		for (int i = 0; i < CLB_ResponseMask_GB_GTHRM_MaskSettings.Items.Count; i++)
 		{
-			CLB_ResponseMask_GB_GTHRM_MaskSettings.SetItemChecked(n, (num6 & (1 << n)) > 0);
+			CLB_ResponseMask_GB_GTHRM_MaskSettings.SetItemChecked(i, (responseMask & (1 << i)) > 0);
 		}
-		int num7 = Convert.ToInt32("3FEFFFF", 16);
-		for (int num8 = 0; num8 < CLB_EventMask_GB_GTHRM_MaskSettings.Items.Count; num8++)
+		int hrmEventMask = Convert.ToInt32("3FEFFFF", 16);
+		for (int i = 0; i < CLB_EventMask_GB_GTHRM_MaskSettings.Items.Count; i++)
 		{
-			CLB_EventMask_GB_GTHRM_MaskSettings.SetItemChecked(num8, (num7 & (1 << num8)) > 0);
+			CLB_EventMask_GB_GTHRM_MaskSettings.SetItemChecked(i, (hrmEventMask & (1 << i)) > 0);
 		}
 		// 0xFF7F sets bits 0 to 15 except bit 7, so the eighth item starts unchecked.
-		int num9 = Convert.ToInt32("FF7F", 16);
-		for (int num10 = 0; num10 < CLB_InformationMask_GB_GTHRM_MaskSettings.Items.Count; num10++)
+		int informationMask = Convert.ToInt32("FF7F", 16);
+		for (int i = 0; i < CLB_InformationMask_GB_GTHRM_MaskSettings.Items.Count; i++)
 		{
-			CLB_InformationMask_GB_GTHRM_MaskSettings.SetItemChecked(num10, (num9 & (1 << num10)) > 0);
+			CLB_InformationMask_GB_GTHRM_MaskSettings.SetItemChecked(i, (informationMask & (1 << i)) > 0);
 		}
-		int num11 = Convert.ToInt32("FF", 16);
-		for (int num12 = 0; num12 < CLB_HBDMask_GB_GTHRM_MaskSettings.Items.Count; num12++)
+		int hbdMask = Convert.ToInt32("FF", 16);
+		for (int i = 0; i < CLB_HBDMask_GB_GTHRM_MaskSettings.Items.Count; i++)
 		{
-			CLB_HBDMask_GB_GTHRM_MaskSettings.SetItemChecked(num12, (num11 & (1 << num12)) > 0);
+			CLB_HBDMask_GB_GTHRM_MaskSettings.SetItemChecked(i, (hbdMask & (1 << i)) > 0);
 		}
-		int num13 = Convert.ToInt32("7F", 16);
-		for (int num14 = 0; num14 < CLB_DATMask_GTHRM.Items.Count; num14++)
+		int datMask = Convert.ToInt32("7F", 16);
+		for (int i = 0; i < CLB_DATMask_GTHRM.Items.Count; i++)
 		{
-			CLB_DATMask_GTHRM.SetItemChecked(num14, (num13 & (1 << num14)) > 0);
+			CLB_DATMask_GTHRM.SetItemChecked(i, (datMask & (1 << i)) > 0);
 		}
 		// 0x7D is binary 0111 1101. Item 1 starts unchecked, and items 0 and 2 to 6 start checked.
-		int num15 = Convert.ToInt32("7D", 16);
-		for (int num16 = 0; num16 < CLB_CrashDataPacket_GTHRM.Items.Count; num16++)
+		int crashDataPacketMask = Convert.ToInt32("7D", 16);
+		for (int i = 0; i < CLB_CrashDataPacket_GTHRM.Items.Count; i++)
 		{
-			CLB_CrashDataPacket_GTHRM.SetItemChecked(num16, (num15 & (1 << num16)) > 0);
+			CLB_CrashDataPacket_GTHRM.SetItemChecked(i, (crashDataPacketMask & (1 << i)) > 0);
 		}
-		int num17 = Convert.ToInt32("7FF", 16);
-		for (int num18 = 0; num18 < CLB_CANMask_GTHRM.Items.Count; num18++)
+		int canMask = Convert.ToInt32("7FF", 16);
+		for (int i = 0; i < CLB_CANMask_GTHRM.Items.Count; i++)
 		{
-			CLB_CANMask_GTHRM.SetItemChecked(num18, (num17 & (1 << num18)) > 0);
+			CLB_CANMask_GTHRM.SetItemChecked(i, (canMask & (1 << i)) > 0);
 		}
 		// 0x87FFF sets bits 0 to 14 plus bit 19. Items 15 to 18 start unchecked, and item 19
 		// starts checked if the list has that many items.
-		int num19 = Convert.ToInt32("87FFF", 16);
-		for (int num20 = 0; num20 < CLB_ReportCompositionMask_GB_GTUDT_MaskSettings.Items.Count; num20++)
+		int udtReportCompositionMask = Convert.ToInt32("87FFF", 16);
+		for (int i = 0; i < CLB_ReportCompositionMask_GB_GTUDT_MaskSettings.Items.Count; i++)
 		{
-			CLB_ReportCompositionMask_GB_GTUDT_MaskSettings.SetItemChecked(num20, (num19 & (1 << num20)) > 0);
+			CLB_ReportCompositionMask_GB_GTUDT_MaskSettings.SetItemChecked(i, (udtReportCompositionMask & (1 << i)) > 0);
 		}
 		// 0x3 checks the first two items.
-		int num21 = Convert.ToInt32("3", 16);
-		for (int num22 = 0; num22 < CLB_AttributeMask_GB_GTCMS_MaskSettings.Items.Count; num22++)
+		int attributeMask = Convert.ToInt32("3", 16);
+		for (int i = 0; i < CLB_AttributeMask_GB_GTCMS_MaskSettings.Items.Count; i++)
 		{
-			CLB_AttributeMask_GB_GTCMS_MaskSettings.SetItemChecked(num22, (num21 & (1 << num22)) > 0);
+			CLB_AttributeMask_GB_GTCMS_MaskSettings.SetItemChecked(i, (attributeMask & (1 << i)) > 0);
 		}
-		int num23 = Convert.ToInt32("3FFF", 16);
-		for (int num24 = 0; num24 < CLB_RMD_MskSet_KnR.Items.Count; num24++)
+		int rmdKnRMask = Convert.ToInt32("3FFF", 16);
+		for (int i = 0; i < CLB_RMD_MskSet_KnR.Items.Count; i++)
 		{
-			CLB_RMD_MskSet_KnR.SetItemChecked(num24, (num23 & (1 << num24)) > 0);
+			CLB_RMD_MskSet_KnR.SetItemChecked(i, (rmdKnRMask & (1 << i)) > 0);
 		}
-		int num25 = Convert.ToInt32("3FFF", 16);
-		for (int num26 = 0; num26 < CLB_RMD_MskSet_UnKR.Items.Count; num26++)
+		int rmdUnKRMask = Convert.ToInt32("3FFF", 16);
+		for (int i = 0; i < CLB_RMD_MskSet_UnKR.Items.Count; i++)
 		{
-			CLB_RMD_MskSet_UnKR.SetItemChecked(num26, (num25 & (1 << num26)) > 0);
+			CLB_RMD_MskSet_UnKR.SetItemChecked(i, (rmdUnKRMask & (1 << i)) > 0);
 		}
 		// 0x1 checks only the first item.
-		int num27 = Convert.ToInt32("1", 16);
-		for (int num28 = 0; num28 < CLB_EventMask_GB_GTUDT_MaskSettings.Items.Count; num28++)
+		int udtEventMask = Convert.ToInt32("1", 16);
+		for (int i = 0; i < CLB_EventMask_GB_GTUDT_MaskSettings.Items.Count; i++)
 		{
-			CLB_EventMask_GB_GTUDT_MaskSettings.SetItemChecked(num28, (num27 & (1 << num28)) > 0);
+			CLB_EventMask_GB_GTUDT_MaskSettings.SetItemChecked(i, (udtEventMask & (1 << i)) > 0);
 		}
 		// The mask is held in a long and tested with 1L because bit 31 is set. In an int, bit 31
 		// is the sign bit, so (mask & bit) would be negative and the "> 0" test would leave that
 		// item unchecked. With a long, the 64-bit shift keeps items 31 and above positive and
 		// testable.
-		long num29 = Convert.ToInt64("C03FFFFF", 16);
-		for (int num30 = 0; num30 < CLB_CANReportMask_GB_GTCAN_MaskSettings.Items.Count; num30++)
+		long canReportMask = Convert.ToInt64("C03FFFFF", 16);
+		for (int i = 0; i < CLB_CANReportMask_GB_GTCAN_MaskSettings.Items.Count; i++)
 		{
-			CLB_CANReportMask_GB_GTCAN_MaskSettings.SetItemChecked(num30, (num29 & (1L << num30)) > 0);
+			CLB_CANReportMask_GB_GTCAN_MaskSettings.SetItemChecked(i, (canReportMask & (1L << i)) > 0);
 		}
 	}
 
@@ -190,10 +190,10 @@ public partial class MainForm : Form
 			// One empty placeholder per slot 0 to 31, so entry i is "+GTCMD:i,,$".
 			GTCMDNull.Add("+GTCMD:" + i + ",,$");
 		}
-		for (int j = 0; j < 32; j++)
+		for (int i = 0; i < 32; i++)
 		{
 			// One all-default template per slot 0 to 31, with the slot number as the third field.
-			GTUDFNull.Add("AT+GTUDF=gv65L,0," + j + ",0,0,0,0,0,0,,,,,FFFF$");
+			GTUDFNull.Add("AT+GTUDF=gv65L,0," + i + ",0,0,0,0,0,0,,,,,FFFF$");
 		}
 		// Entry i is phone number box i + 1. Code that indexes this array relies on that order.
 		GTIDATextBoxPhoneList = new TextBox[20]

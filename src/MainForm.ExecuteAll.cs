@@ -249,9 +249,9 @@ namespace GV300MT
                                 // entirely, even though its slot is not null.
                                 if (READDATA_GTPEO_ITEM_LIST[i].Startindex != 0 || READDATA_GTPEO_ITEM_LIST[i].Endindex != 0)
                                 {
-                                    int startIndex = Convert.ToInt32(READDATA_GTPEO_ITEM_LIST[i].Startindex);
-                                    int endIndex = Convert.ToInt32(READDATA_GTPEO_ITEM_LIST[i].Endindex);
-                                    string CMD = PEOStr(startIndex, endIndex, READDATA_GTPEO_ITEM_LIST[i]);
+                                    int startIndex = READDATA_GTPEO_ITEM_LIST[i].Startindex;
+                                    int endIndex = READDATA_GTPEO_ITEM_LIST[i].Endindex;
+                                    string strPoints = PEOStr(startIndex, endIndex, READDATA_GTPEO_ITEM_LIST[i]);
                                     // {5} and {6} are adjacent with no comma, so CheckInterval is
                                     // appended directly to whatever PEOStr returns. Any separator
                                     // between those two fields has to come from that string.
@@ -263,7 +263,7 @@ namespace GV300MT
                                             READDATA_GTPEO_ITEM_LIST[i].Mode,
                                             startIndex,
                                             endIndex,
-                                            CMD,
+                                            strPoints,
                                             READDATA_GTPEO_ITEM_LIST[i].CheckInterval,
                                             READDATA_GTPEO_ITEM_LIST[i].OutputID,
                                             READDATA_GTPEO_ITEM_LIST[i].OutputStatus ? 1 : 0,

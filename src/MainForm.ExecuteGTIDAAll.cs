@@ -96,16 +96,16 @@ namespace GV300MT
             iEndIndex = (int)NUD_EndIndex_GB_GTIDA_MainSettings.Value;
 
             string strPhoneNumberAdd = null;
-            int iStartIndex2 = 0;
-            int iEndIndex2 = 0;
+            int iBatchStartIndex = 0;
+            int iBatchEndIndex = 0;
             // Each pass builds and queues one GTIDA command covering up to eight consecutive
             // indices.
             for (idevide = 0; idevide < icount; idevide++)
             {
-                int j2 = 0;
+                int iCountInBatch = 0;
                 // This is the first index of the current batch, kept before the cursor moves. It
                 // becomes the start_index field of this batch's command.
-                iStartIndex2 = iStartIndex;
+                iBatchStartIndex = iStartIndex;
                 // The number list is reset for every batch so that no numbers carry over from the
                 // previous one. Appending to a null string in C# behaves like appending to an
                 // empty one, so the first += needs no special case.
@@ -880,14 +880,14 @@ namespace GV300MT
                     // The cursor is moved after the number is appended. When the loop ends it
                     // points one past the last index this batch used.
                     iStartIndex++;
-                    // j2 counts indices in this batch only and caps it at eight.
-                    j2++;
+                    // iCountInBatch counts indices in this batch only and caps it at eight.
+                    iCountInBatch++;
                 } 
-                while (j2 < 8 && iStartIndex <= iEndIndex);
+                while (iCountInBatch < 8 && iStartIndex <= iEndIndex);
                 // This is the last index actually included in the batch, one less than the cursor.
                 // Example: a batch that starts at 17 with end index 20 stops with the cursor at
                 // 21, so the end field is 20.
-                iEndIndex2 = iStartIndex - 1;
+                iBatchEndIndex = iStartIndex - 1;
                 //AT+GTIDA=<psw>,<work_mode>,<start_index>,<end_index>,
 
                 #region 合并GTIDA命令
@@ -902,8 +902,8 @@ namespace GV300MT
                     cmd = string.Format(cmdstring,
                         Program.strPassword,
                         CB_Mode_GB_GTIDA_MainSettings.SelectedIndex,
-                        iStartIndex2.ToString(),
-                        iEndIndex2.ToString(),
+                        iBatchStartIndex.ToString(),
+                        iBatchEndIndex.ToString(),
                         strPhoneNumberAdd.ToString(),
                         NUD_TimeoutAfterIgnitionOff_GB_GTIDA_MainSettings.Value,
                         CB_ReportMode_GB_GTIDA_MainSettings.SelectedIndex,

@@ -106,7 +106,7 @@ namespace GV300MT
                     // Next free slot in READDATA_GTPEO_ITEM_LIST. It rises by one for each GTPEO
                     // node in the file and is never reset inside this method. A file with more
                     // GTPEO nodes than the list has slots throws IndexOutOfRangeException.
-                    int num_ReadAllCommandStart_Geo_base = 0;
+                    int nextPeoSlot = 0;
 
                     // Every case reads attributes through the indexer. A required attribute that
                     // is absent yields null and throws NullReferenceException. This stops the
@@ -309,10 +309,10 @@ namespace GV300MT
                                 if (Int32.TryParse(node.Attributes["ToggleTimes_Output3"].InnerText, out i))
                                     NUD_ToggleTimes_Output3_GB_GTOUT_MainSetting.Value = i;
                                 // Other Setting
-                                Int32 dosList = Convert.ToInt32(node.Attributes["DosReport"].InnerText, 16);
+                                Int32 dosMask = Convert.ToInt32(node.Attributes["DosReport"].InnerText, 16);
                                 System.Windows.Forms.CheckedListBox.ObjectCollection dosListItem = CLB_DosReport_GB_GTOUT_OtherSettings.Items;
                                 for (int cCnt = 0; cCnt < dosListItem.Count; cCnt++)
-                                    CLB_DosReport_GB_GTOUT_OtherSettings.SetItemChecked(cCnt, (dosList & (1 << cCnt)) > 0);
+                                    CLB_DosReport_GB_GTOUT_OtherSettings.SetItemChecked(cCnt, (dosMask & (1 << cCnt)) > 0);
                                 if (Int32.TryParse(node.Attributes["LongOperation2"].InnerText, out i))
                                     NUD_LongOperation2_GB_GTOUT_OtherSetting.Value = i;
                                 if (Int32.TryParse(node.Attributes["LongOperation3"].InnerText, out i))
@@ -397,25 +397,25 @@ namespace GV300MT
                                 }
 
                                 //Show Configs
-                                READDATA_GTIOB_ITEM readItemGT = READDATA_GTIOB_ITEM_LIST[CB_IOBID_GB_GTIOB_InputSetting.SelectedIndex];
-                                Int32 ask3Mask = readItemGT.InputMask;
+                                READDATA_GTIOB_ITEM readItemIOB = READDATA_GTIOB_ITEM_LIST[CB_IOBID_GB_GTIOB_InputSetting.SelectedIndex];
+                                Int32 inputMask = readItemIOB.InputMask;
                                 System.Windows.Forms.CheckedListBox.ObjectCollection maskList = CLB_InputMask_GB_GTIOB_InputSetting.Items;
                                 for (int maskNum = 0; maskNum < maskList.Count; maskNum++)
-                                    CLB_InputMask_GB_GTIOB_InputSetting.SetItemChecked(maskNum, (ask3Mask & (1 << maskNum)) > 0);
+                                    CLB_InputMask_GB_GTIOB_InputSetting.SetItemChecked(maskNum, (inputMask & (1 << maskNum)) > 0);
 
                                 //Trigger Mask
-                                Int32 mask4 = readItemGT.TriggerMask;
+                                Int32 triggerMask = readItemIOB.TriggerMask;
                                 System.Windows.Forms.CheckedListBox.ObjectCollection statusList = CLB_TriggerMask_GB_GTIOB_InputSetting.Items;
                                 for (int maskNum = 0; maskNum < statusList.Count; maskNum++)
-                                    CLB_TriggerMask_GB_GTIOB_InputSetting.SetItemChecked(maskNum, (mask4 & (1 << maskNum)) > 0);
+                                    CLB_TriggerMask_GB_GTIOB_InputSetting.SetItemChecked(maskNum, (triggerMask & (1 << maskNum)) > 0);
 
                                 // The stored values go straight into the controls with no range
                                 // check. A value outside a control's range aborts the import.
-                                NUD_SamplePeriod_GB_GTIOB_InputSetting.Value = readItemGT.SamplePeriod;
-                                CB_OutputID_GB_GTIOB_InputSetting.SelectedIndex = readItemGT.OutputID;
-                                CB_OutputActive_GB_GTIOB_InputSetting.Checked = readItemGT.OutputActive;
-                                NUD_Duration_GB_GTIOB_InputSetting.Value = readItemGT.Duration;
-                                NUD_ToggleTimes_GB_GTIOB_InputSetting.Value = readItemGT.ToggleTimes;
+                                NUD_SamplePeriod_GB_GTIOB_InputSetting.Value = readItemIOB.SamplePeriod;
+                                CB_OutputID_GB_GTIOB_InputSetting.SelectedIndex = readItemIOB.OutputID;
+                                CB_OutputActive_GB_GTIOB_InputSetting.Checked = readItemIOB.OutputActive;
+                                NUD_Duration_GB_GTIOB_InputSetting.Value = readItemIOB.Duration;
+                                NUD_ToggleTimes_GB_GTIOB_InputSetting.Value = readItemIOB.ToggleTimes;
                                 break;
                             case "GTTMA":
                                 // Only an exact "+" selects index 0. Any other text, including an
@@ -497,26 +497,26 @@ namespace GV300MT
                                         READDATA_GTGEO_ITEM_LIST[j].TriggerReport = i;
                                 }
                                 //Show This GEOID Setting
-                                READDATA_GTGEO_ITEM readItemTaF = READDATA_GTGEO_ITEM_LIST[CB_GEOID_GB_GTGEO_GeoFenceSetting.SelectedIndex];
-                                CB_Mode_GB_GTGEO_GeoFenceSetting.SelectedIndex = readItemTaF.Mode;
-                                NUD_Latitude_GB_GTGEO_GeoFenceSetting.Value = readItemTaF.Latitude;
-                                NUD_Longitude_GB_GTGEO_GeoFenceSetting.Value = readItemTaF.Longitude;
-                                NUD_Radius_GB_GTGEO_GeoFenceSetting.Value = readItemTaF.Radius;
-                                NUD_CheckInterval_GB_GTGEO_GeoFenceSetting.Value = readItemTaF.CheckInterval;
-                                CB_OutputID_GB_GTGEO_GeoFenceSetting.SelectedIndex = readItemTaF.OutputID;
-                                CB_OutputStatus_GB_GTGEO_GeoFenceSetting.Checked = readItemTaF.OutputStatus;
-                                NUD_Duration_GB_GTGEO_GeoFenceSetting.Value = readItemTaF.Duration;
-                                NUD_ToggleTimes_GB_GTGEO_GeoFenceSetting.Value = readItemTaF.ToggleTimes;
+                                READDATA_GTGEO_ITEM readItemGEO = READDATA_GTGEO_ITEM_LIST[CB_GEOID_GB_GTGEO_GeoFenceSetting.SelectedIndex];
+                                CB_Mode_GB_GTGEO_GeoFenceSetting.SelectedIndex = readItemGEO.Mode;
+                                NUD_Latitude_GB_GTGEO_GeoFenceSetting.Value = readItemGEO.Latitude;
+                                NUD_Longitude_GB_GTGEO_GeoFenceSetting.Value = readItemGEO.Longitude;
+                                NUD_Radius_GB_GTGEO_GeoFenceSetting.Value = readItemGEO.Radius;
+                                NUD_CheckInterval_GB_GTGEO_GeoFenceSetting.Value = readItemGEO.CheckInterval;
+                                CB_OutputID_GB_GTGEO_GeoFenceSetting.SelectedIndex = readItemGEO.OutputID;
+                                CB_OutputStatus_GB_GTGEO_GeoFenceSetting.Checked = readItemGEO.OutputStatus;
+                                NUD_Duration_GB_GTGEO_GeoFenceSetting.Value = readItemGEO.Duration;
+                                NUD_ToggleTimes_GB_GTGEO_GeoFenceSetting.Value = readItemGEO.ToggleTimes;
                                 // Stored trigger modes map onto three list positions: 21 selects
                                 // 1, 22 selects 2, and every other value selects 0.
-                                if (readItemTaF.TriggerMode == 21)
+                                if (readItemGEO.TriggerMode == 21)
                                     COB_TriggerMode_GTGEO.SelectedIndex = 1;
-                                else if (readItemTaF.TriggerMode == 22)
+                                else if (readItemGEO.TriggerMode == 22)
                                     COB_TriggerMode_GTGEO.SelectedIndex = 2;
                                 else
                                     COB_TriggerMode_GTGEO.SelectedIndex = 0;
                                 // The trigger report value is used directly as the list index.
-                                COB_TriggerReport_GTGEO.SelectedIndex = readItemTaF.TriggerReport;
+                                COB_TriggerReport_GTGEO.SelectedIndex = readItemGEO.TriggerReport;
                                 break;
                             case "GTFFC":
                                 //Save Ever Config 
@@ -658,8 +658,8 @@ namespace GV300MT
                                 // Hex mask of working days: bit n checks day item n. Example: "1F"
                                 // checks items 0 to 4.
                                 Int32 dow = Convert.ToInt32(node.Attributes["DayOfWork"].InnerText, 16);
-                                System.Windows.Forms.CheckedListBox.ObjectCollection asksList = CLB_DayOfWork_GB_GTOWH_BasicSetting.Items;
-                                for (int cCnt = 0; cCnt < asksList.Count; cCnt++)
+                                System.Windows.Forms.CheckedListBox.ObjectCollection dayOfWorkList = CLB_DayOfWork_GB_GTOWH_BasicSetting.Items;
+                                for (int cCnt = 0; cCnt < dayOfWorkList.Count; cCnt++)
                                     CLB_DayOfWork_GB_GTOWH_BasicSetting.SetItemChecked(cCnt, (dow & (1 << cCnt)) > 0);
                                 // Working-hour start and end fields are copied as text with no
                                 // time parsing.
@@ -1308,8 +1308,8 @@ namespace GV300MT
                                     CB_Mode_GB_GTPDS_MainSettings.SelectedIndex = i;
                                 // Reuses the scratch i as a hex mask. Non-hex text throws.
                                 i = Convert.ToInt32(node.Attributes["Mask"].InnerText, 16);
-                                System.Windows.Forms.CheckedListBox.ObjectCollection dsrList = CLB_Mask_GB_GTPSD_MaskSettings.Items;
-                                for (int cCnt = 0; cCnt < dsrList.Count; cCnt++)
+                                System.Windows.Forms.CheckedListBox.ObjectCollection pdsMaskList = CLB_Mask_GB_GTPSD_MaskSettings.Items;
+                                for (int cCnt = 0; cCnt < pdsMaskList.Count; cCnt++)
                                     CLB_Mask_GB_GTPSD_MaskSettings.SetItemChecked(cCnt, (i & (1 << cCnt)) > 0);
                                 break;
                             case "GTBZA":
@@ -1617,25 +1617,25 @@ namespace GV300MT
                                     }
                                 }
                                 //Show This Table Setting
-                                READDATA_GTFSC_ITEM readItem13 = READDATA_GTFSC_ITEM_LIST[CB_TableID_GB_GTFSC_MainSettings.SelectedIndex];
+                                READDATA_GTFSC_ITEM readItemFSC = READDATA_GTFSC_ITEM_LIST[CB_TableID_GB_GTFSC_MainSettings.SelectedIndex];
                                 // Sensor types 20 and 21 are shown at list positions 5 and 6.
                                 // Every other value is used directly as the index.
-                                if (readItem13.sensorType == 20)
+                                if (readItemFSC.sensorType == 20)
                                     CB_SensorType_GB_GTFSC_MainSettings.SelectedIndex = 5;
-                                else if (readItem13.sensorType == 21)
+                                else if (readItemFSC.sensorType == 21)
                                     CB_SensorType_GB_GTFSC_MainSettings.SelectedIndex = 6;
                                 else
-                                    CB_SensorType_GB_GTFSC_MainSettings.SelectedIndex = readItem13.sensorType;
-                                CB_Enable_GB_GTFSC_MainSettings.Checked = readItem13.enable;
-                                NUD_MaxTankVolume_GB_GTFSC_MainSettings.Value = readItem13.maxTankVolume;
-                                NUD_NumberOfNode_GB_GTFSC_MainSettings.Value = readItem13.numOfNode;
+                                    CB_SensorType_GB_GTFSC_MainSettings.SelectedIndex = readItemFSC.sensorType;
+                                CB_Enable_GB_GTFSC_MainSettings.Checked = readItemFSC.enable;
+                                NUD_MaxTankVolume_GB_GTFSC_MainSettings.Value = readItemFSC.maxTankVolume;
+                                NUD_NumberOfNode_GB_GTFSC_MainSettings.Value = readItemFSC.numOfNode;
                                 // Copies every slot of the node array to the value and percent
                                 // controls, including slots past numOfNode. Those keep the fresh
                                 // item's defaults.
-                                for (i = 0; i < readItem13.node.Length; i++)
+                                for (i = 0; i < readItemFSC.node.Length; i++)
                                 {
-                                    GTFSC_VALUE_LIST[i].Value = readItem13.node[i].value;
-                                    GTFSC_PERCENT_LIST[i].Value = readItem13.node[i].percent;
+                                    GTFSC_VALUE_LIST[i].Value = readItemFSC.node[i].value;
+                                    GTFSC_PERCENT_LIST[i].Value = readItemFSC.node[i].percent;
                                 }
                                 break;
                             case "GTTMP":
@@ -1666,98 +1666,98 @@ namespace GV300MT
                                         READDATA_GTTMP_ITEM_LIST[j].toggleTimes = i;
                                 }
                                 //Show This Alarm Setting
-                                READDATA_GTTMP_ITEM readItem14 = READDATA_GTTMP_ITEM_LIST[CB_AlarmID_GB_GTTMP_MainSettings.SelectedIndex];
-                                CB_Mode_GB_GTTMP_MainSettings.SelectedIndex = readItem14.mode;
-                                TB_SensorID_GB_GTTMP_MainSetting.Text = readItem14.sensorID;
-                                NUD_LowTmp_GTTMP_MainSetting.Value = readItem14.lowTmp;
-                                NUD_HighTmp_GTTMP_MainSetting.Value = readItem14.highTmp;
-                                NUD_Validity_GTTMP_MainSetting.Value = readItem14.validity;
-                                NUD_SendInterval_GTTMP_MainSetting.Value = readItem14.sendInterval;
-                                CB_OutputID_GB_GTTMP_OutputSettings.SelectedIndex = readItem14.outputID;
-                                CHB_OutputStatus_GTTMP_OutputSetting.Checked = readItem14.outputStatus;
-                                NUD_Duration_GTTMP_OutputSetting.Value = readItem14.duration;
-                                NUD_ToggleTimes_GTTMP_OutputSetting.Value = readItem14.toggleTimes;
+                                READDATA_GTTMP_ITEM readItemTMP = READDATA_GTTMP_ITEM_LIST[CB_AlarmID_GB_GTTMP_MainSettings.SelectedIndex];
+                                CB_Mode_GB_GTTMP_MainSettings.SelectedIndex = readItemTMP.mode;
+                                TB_SensorID_GB_GTTMP_MainSetting.Text = readItemTMP.sensorID;
+                                NUD_LowTmp_GTTMP_MainSetting.Value = readItemTMP.lowTmp;
+                                NUD_HighTmp_GTTMP_MainSetting.Value = readItemTMP.highTmp;
+                                NUD_Validity_GTTMP_MainSetting.Value = readItemTMP.validity;
+                                NUD_SendInterval_GTTMP_MainSetting.Value = readItemTMP.sendInterval;
+                                CB_OutputID_GB_GTTMP_OutputSettings.SelectedIndex = readItemTMP.outputID;
+                                CHB_OutputStatus_GTTMP_OutputSetting.Checked = readItemTMP.outputStatus;
+                                NUD_Duration_GTTMP_OutputSetting.Value = readItemTMP.duration;
+                                NUD_ToggleTimes_GTTMP_OutputSetting.Value = readItemTMP.toggleTimes;
                                 break;
                             case "GTPEO":
                                 //Save Ever Config
-                                READDATA_GTPEO_ITEM_LIST[num_ReadAllCommandStart_Geo_base] = new READDATA_GTPEO_ITEM();
+                                READDATA_GTPEO_ITEM_LIST[nextPeoSlot] = new READDATA_GTPEO_ITEM();
                                 if (Int32.TryParse(node.Attributes["GEOID"].Value, out i))
-                                    READDATA_GTPEO_ITEM_LIST[num_ReadAllCommandStart_Geo_base].GEOID = i;
+                                    READDATA_GTPEO_ITEM_LIST[nextPeoSlot].GEOID = i;
                                 if (Int32.TryParse(node.Attributes["Mode"].Value, out i))
-                                    READDATA_GTPEO_ITEM_LIST[num_ReadAllCommandStart_Geo_base].Mode = i;
+                                    READDATA_GTPEO_ITEM_LIST[nextPeoSlot].Mode = i;
                                 if (Int32.TryParse(node.Attributes["Startindex"].Value, out i))
-                                    READDATA_GTPEO_ITEM_LIST[num_ReadAllCommandStart_Geo_base].Startindex = i;
+                                    READDATA_GTPEO_ITEM_LIST[nextPeoSlot].Startindex = i;
                                 if (Int32.TryParse(node.Attributes["Endindex"].Value, out i))
-                                    READDATA_GTPEO_ITEM_LIST[num_ReadAllCommandStart_Geo_base].Endindex = i;
+                                    READDATA_GTPEO_ITEM_LIST[nextPeoSlot].Endindex = i;
                                 // Polygon corner coordinates are kept as text, not parsed. All ten
                                 // latitude/longitude pairs must be present.
-                                READDATA_GTPEO_ITEM_LIST[num_ReadAllCommandStart_Geo_base].Latitude1 = node.Attributes["Latitude1"].InnerText;
-                                READDATA_GTPEO_ITEM_LIST[num_ReadAllCommandStart_Geo_base].Longitude1 = node.Attributes["Longitude1"].InnerText;
-                                READDATA_GTPEO_ITEM_LIST[num_ReadAllCommandStart_Geo_base].Latitude2 = node.Attributes["Latitude2"].InnerText;
-                                READDATA_GTPEO_ITEM_LIST[num_ReadAllCommandStart_Geo_base].Longitude2 = node.Attributes["Longitude2"].InnerText;
-                                READDATA_GTPEO_ITEM_LIST[num_ReadAllCommandStart_Geo_base].Latitude3 = node.Attributes["Latitude3"].InnerText;
-                                READDATA_GTPEO_ITEM_LIST[num_ReadAllCommandStart_Geo_base].Longitude3 = node.Attributes["Longitude3"].InnerText;
-                                READDATA_GTPEO_ITEM_LIST[num_ReadAllCommandStart_Geo_base].Latitude4 = node.Attributes["Latitude4"].InnerText;
-                                READDATA_GTPEO_ITEM_LIST[num_ReadAllCommandStart_Geo_base].Longitude4 = node.Attributes["Longitude4"].InnerText;
-                                READDATA_GTPEO_ITEM_LIST[num_ReadAllCommandStart_Geo_base].Latitude5 = node.Attributes["Latitude5"].InnerText;
-                                READDATA_GTPEO_ITEM_LIST[num_ReadAllCommandStart_Geo_base].Longitude5 = node.Attributes["Longitude5"].InnerText;
-                                READDATA_GTPEO_ITEM_LIST[num_ReadAllCommandStart_Geo_base].Latitude6 = node.Attributes["Latitude6"].InnerText;
-                                READDATA_GTPEO_ITEM_LIST[num_ReadAllCommandStart_Geo_base].Longitude6 = node.Attributes["Longitude6"].InnerText;
-                                READDATA_GTPEO_ITEM_LIST[num_ReadAllCommandStart_Geo_base].Latitude7 = node.Attributes["Latitude7"].InnerText;
-                                READDATA_GTPEO_ITEM_LIST[num_ReadAllCommandStart_Geo_base].Longitude7 = node.Attributes["Longitude7"].InnerText;
-                                READDATA_GTPEO_ITEM_LIST[num_ReadAllCommandStart_Geo_base].Latitude8 = node.Attributes["Latitude8"].InnerText;
-                                READDATA_GTPEO_ITEM_LIST[num_ReadAllCommandStart_Geo_base].Longitude8 = node.Attributes["Longitude8"].InnerText;
-                                READDATA_GTPEO_ITEM_LIST[num_ReadAllCommandStart_Geo_base].Latitude9 = node.Attributes["Latitude9"].InnerText;
-                                READDATA_GTPEO_ITEM_LIST[num_ReadAllCommandStart_Geo_base].Longitude9 = node.Attributes["Longitude9"].InnerText;
-                                READDATA_GTPEO_ITEM_LIST[num_ReadAllCommandStart_Geo_base].Latitude10 = node.Attributes["Latitude10"].InnerText;
-                                READDATA_GTPEO_ITEM_LIST[num_ReadAllCommandStart_Geo_base].Longitude10 = node.Attributes["Longitude10"].InnerText;
+                                READDATA_GTPEO_ITEM_LIST[nextPeoSlot].Latitude1 = node.Attributes["Latitude1"].InnerText;
+                                READDATA_GTPEO_ITEM_LIST[nextPeoSlot].Longitude1 = node.Attributes["Longitude1"].InnerText;
+                                READDATA_GTPEO_ITEM_LIST[nextPeoSlot].Latitude2 = node.Attributes["Latitude2"].InnerText;
+                                READDATA_GTPEO_ITEM_LIST[nextPeoSlot].Longitude2 = node.Attributes["Longitude2"].InnerText;
+                                READDATA_GTPEO_ITEM_LIST[nextPeoSlot].Latitude3 = node.Attributes["Latitude3"].InnerText;
+                                READDATA_GTPEO_ITEM_LIST[nextPeoSlot].Longitude3 = node.Attributes["Longitude3"].InnerText;
+                                READDATA_GTPEO_ITEM_LIST[nextPeoSlot].Latitude4 = node.Attributes["Latitude4"].InnerText;
+                                READDATA_GTPEO_ITEM_LIST[nextPeoSlot].Longitude4 = node.Attributes["Longitude4"].InnerText;
+                                READDATA_GTPEO_ITEM_LIST[nextPeoSlot].Latitude5 = node.Attributes["Latitude5"].InnerText;
+                                READDATA_GTPEO_ITEM_LIST[nextPeoSlot].Longitude5 = node.Attributes["Longitude5"].InnerText;
+                                READDATA_GTPEO_ITEM_LIST[nextPeoSlot].Latitude6 = node.Attributes["Latitude6"].InnerText;
+                                READDATA_GTPEO_ITEM_LIST[nextPeoSlot].Longitude6 = node.Attributes["Longitude6"].InnerText;
+                                READDATA_GTPEO_ITEM_LIST[nextPeoSlot].Latitude7 = node.Attributes["Latitude7"].InnerText;
+                                READDATA_GTPEO_ITEM_LIST[nextPeoSlot].Longitude7 = node.Attributes["Longitude7"].InnerText;
+                                READDATA_GTPEO_ITEM_LIST[nextPeoSlot].Latitude8 = node.Attributes["Latitude8"].InnerText;
+                                READDATA_GTPEO_ITEM_LIST[nextPeoSlot].Longitude8 = node.Attributes["Longitude8"].InnerText;
+                                READDATA_GTPEO_ITEM_LIST[nextPeoSlot].Latitude9 = node.Attributes["Latitude9"].InnerText;
+                                READDATA_GTPEO_ITEM_LIST[nextPeoSlot].Longitude9 = node.Attributes["Longitude9"].InnerText;
+                                READDATA_GTPEO_ITEM_LIST[nextPeoSlot].Latitude10 = node.Attributes["Latitude10"].InnerText;
+                                READDATA_GTPEO_ITEM_LIST[nextPeoSlot].Longitude10 = node.Attributes["Longitude10"].InnerText;
                                 if (Int32.TryParse(node.Attributes["CheckInterval"].Value, out i))
-                                    READDATA_GTPEO_ITEM_LIST[num_ReadAllCommandStart_Geo_base].CheckInterval = i;
+                                    READDATA_GTPEO_ITEM_LIST[nextPeoSlot].CheckInterval = i;
                                 if (Int32.TryParse(node.Attributes["OutputID"].Value, out i))
-                                    READDATA_GTPEO_ITEM_LIST[num_ReadAllCommandStart_Geo_base].OutputID = i;
+                                    READDATA_GTPEO_ITEM_LIST[nextPeoSlot].OutputID = i;
                                 if (Int32.TryParse(node.Attributes["OutputStatus"].Value, out i))
-                                    READDATA_GTPEO_ITEM_LIST[num_ReadAllCommandStart_Geo_base].OutputStatus = i > 0 ? true : false;
+                                    READDATA_GTPEO_ITEM_LIST[nextPeoSlot].OutputStatus = i > 0 ? true : false;
                                 if (Int32.TryParse(node.Attributes["Duration"].Value, out i))
-                                    READDATA_GTPEO_ITEM_LIST[num_ReadAllCommandStart_Geo_base].Duration = i;
+                                    READDATA_GTPEO_ITEM_LIST[nextPeoSlot].Duration = i;
                                 if (Int32.TryParse(node.Attributes["ToggleTimes"].Value, out i))
-                                    READDATA_GTPEO_ITEM_LIST[num_ReadAllCommandStart_Geo_base].ToggleTimes = i;
+                                    READDATA_GTPEO_ITEM_LIST[nextPeoSlot].ToggleTimes = i;
                                 // Advanced only after the slot is filled, so a throw above leaves
                                 // the counter on the failed slot.
-                                num_ReadAllCommandStart_Geo_base++;
+                                nextPeoSlot++;
 
                                 //Show This GEOID Setting
-                                READDATA_GTPEO_ITEM readItemTaF2 = READDATA_GTPEO_ITEM_LIST[CB_GEOID_GB_GTPEO_GeoFenceSetting.SelectedIndex];
+                                READDATA_GTPEO_ITEM readItemPEO = READDATA_GTPEO_ITEM_LIST[CB_GEOID_GB_GTPEO_GeoFenceSetting.SelectedIndex];
                                 // Then moves the GEOID combo to the stored GEOID. The page can end
                                 // up showing one entry's fields under another's ID.
-                                CB_GEOID_GB_GTPEO_GeoFenceSetting.SelectedIndex = readItemTaF2.GEOID;
-                                CB_Mode_GB_GTPEO_GeoFenceSetting.SelectedIndex = readItemTaF2.Mode;
-                                NUD_Startindex_GB_GTPEO_GeoFenceSetting.Value = readItemTaF2.Startindex;
-                                NUD_Endindex_GB_GTPEO_GeoFenceSetting.Value = readItemTaF2.Endindex;
-                                NUD_Longitude1_GB_GTPEO_GeoFenceSetting.Text = readItemTaF2.Longitude1;
-                                NUD_Latitude1_GB_GTPEO_GeoFenceSetting.Text = readItemTaF2.Latitude1;
-                                NUD_Longitude2_GB_GTPEO_GeoFenceSetting.Text = readItemTaF2.Longitude2;
-                                NUD_Latitude2_GB_GTPEO_GeoFenceSetting.Text = readItemTaF2.Latitude2;
-                                NUD_Longitude3_GB_GTPEO_GeoFenceSetting.Text = readItemTaF2.Longitude3;
-                                NUD_Latitude3_GB_GTPEO_GeoFenceSetting.Text = readItemTaF2.Latitude3;
-                                NUD_Longitude4_GB_GTPEO_GeoFenceSetting.Text = readItemTaF2.Longitude4;
-                                NUD_Latitude4_GB_GTPEO_GeoFenceSetting.Text = readItemTaF2.Latitude4;
-                                NUD_Longitude5_GB_GTPEO_GeoFenceSetting.Text = readItemTaF2.Longitude5;
-                                NUD_Latitude5_GB_GTPEO_GeoFenceSetting.Text = readItemTaF2.Latitude5;
-                                NUD_Longitude6_GB_GTPEO_GeoFenceSetting.Text = readItemTaF2.Longitude6;
-                                NUD_Latitude6_GB_GTPEO_GeoFenceSetting.Text = readItemTaF2.Latitude6;
-                                NUD_Longitude7_GB_GTPEO_GeoFenceSetting.Text = readItemTaF2.Longitude7;
-                                NUD_Latitude7_GB_GTPEO_GeoFenceSetting.Text = readItemTaF2.Latitude7;
-                                NUD_Longitude8_GB_GTPEO_GeoFenceSetting.Text = readItemTaF2.Longitude8;
-                                NUD_Latitude8_GB_GTPEO_GeoFenceSetting.Text = readItemTaF2.Latitude8;
-                                NUD_Longitude9_GB_GTPEO_GeoFenceSetting.Text = readItemTaF2.Longitude9;
-                                NUD_Latitude9_GB_GTPEO_GeoFenceSetting.Text = readItemTaF2.Latitude9;
-                                NUD_Longitude10_GB_GTPEO_GeoFenceSetting.Text = readItemTaF2.Longitude10;
-                                NUD_Latitude10_GB_GTPEO_GeoFenceSetting.Text = readItemTaF2.Latitude10;
-                                NUD_CheckInterval_GB_GTPEO_GeoFenceSetting.Value = readItemTaF2.CheckInterval;
-                                CB_OutputID_GB_GTPEO_GeoFenceSetting.SelectedIndex = readItemTaF2.OutputID;
-                                CB_OutputStatus_GB_GTPEO_GeoFenceSetting.Checked = readItemTaF2.OutputStatus;
-                                NUD_Duration_GB_GTPEO_GeoFenceSetting.Value = readItemTaF2.Duration;
-                                NUD_ToggleTimes_GB_GTPEO_GeoFenceSetting.Value = readItemTaF2.ToggleTimes;
+                                CB_GEOID_GB_GTPEO_GeoFenceSetting.SelectedIndex = readItemPEO.GEOID;
+                                CB_Mode_GB_GTPEO_GeoFenceSetting.SelectedIndex = readItemPEO.Mode;
+                                NUD_Startindex_GB_GTPEO_GeoFenceSetting.Value = readItemPEO.Startindex;
+                                NUD_Endindex_GB_GTPEO_GeoFenceSetting.Value = readItemPEO.Endindex;
+                                NUD_Longitude1_GB_GTPEO_GeoFenceSetting.Text = readItemPEO.Longitude1;
+                                NUD_Latitude1_GB_GTPEO_GeoFenceSetting.Text = readItemPEO.Latitude1;
+                                NUD_Longitude2_GB_GTPEO_GeoFenceSetting.Text = readItemPEO.Longitude2;
+                                NUD_Latitude2_GB_GTPEO_GeoFenceSetting.Text = readItemPEO.Latitude2;
+                                NUD_Longitude3_GB_GTPEO_GeoFenceSetting.Text = readItemPEO.Longitude3;
+                                NUD_Latitude3_GB_GTPEO_GeoFenceSetting.Text = readItemPEO.Latitude3;
+                                NUD_Longitude4_GB_GTPEO_GeoFenceSetting.Text = readItemPEO.Longitude4;
+                                NUD_Latitude4_GB_GTPEO_GeoFenceSetting.Text = readItemPEO.Latitude4;
+                                NUD_Longitude5_GB_GTPEO_GeoFenceSetting.Text = readItemPEO.Longitude5;
+                                NUD_Latitude5_GB_GTPEO_GeoFenceSetting.Text = readItemPEO.Latitude5;
+                                NUD_Longitude6_GB_GTPEO_GeoFenceSetting.Text = readItemPEO.Longitude6;
+                                NUD_Latitude6_GB_GTPEO_GeoFenceSetting.Text = readItemPEO.Latitude6;
+                                NUD_Longitude7_GB_GTPEO_GeoFenceSetting.Text = readItemPEO.Longitude7;
+                                NUD_Latitude7_GB_GTPEO_GeoFenceSetting.Text = readItemPEO.Latitude7;
+                                NUD_Longitude8_GB_GTPEO_GeoFenceSetting.Text = readItemPEO.Longitude8;
+                                NUD_Latitude8_GB_GTPEO_GeoFenceSetting.Text = readItemPEO.Latitude8;
+                                NUD_Longitude9_GB_GTPEO_GeoFenceSetting.Text = readItemPEO.Longitude9;
+                                NUD_Latitude9_GB_GTPEO_GeoFenceSetting.Text = readItemPEO.Latitude9;
+                                NUD_Longitude10_GB_GTPEO_GeoFenceSetting.Text = readItemPEO.Longitude10;
+                                NUD_Latitude10_GB_GTPEO_GeoFenceSetting.Text = readItemPEO.Latitude10;
+                                NUD_CheckInterval_GB_GTPEO_GeoFenceSetting.Value = readItemPEO.CheckInterval;
+                                CB_OutputID_GB_GTPEO_GeoFenceSetting.SelectedIndex = readItemPEO.OutputID;
+                                CB_OutputStatus_GB_GTPEO_GeoFenceSetting.Checked = readItemPEO.OutputStatus;
+                                NUD_Duration_GB_GTPEO_GeoFenceSetting.Value = readItemPEO.Duration;
+                                NUD_ToggleTimes_GB_GTPEO_GeoFenceSetting.Value = readItemPEO.ToggleTimes;
                                 break;
                             case "GTSPA":
                                 if (Int32.TryParse(node.Attributes["Mode"].InnerText, out i))

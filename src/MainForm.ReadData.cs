@@ -34,7 +34,7 @@ namespace GV300MT
 
             string header = cmdHead.ToString();
             string[] body = (string[])bodys;
-            int i = 0;
+            int threshold = 0;
             try
             {
                 switch (header)
@@ -193,18 +193,18 @@ namespace GV300MT
                         // numeric. A numeric value outside the control's range falls back to its
                         // Minimum, because assigning an out-of-range Value to a NumericUpDown
                         // throws.
-                        if (int.TryParse(body[3], out i))
+                        if (int.TryParse(body[3], out threshold))
                         {
-                            if (i >= NUD_MinThreshold_GB_GTEPS_BasicSetting.Minimum && i <= NUD_MinThreshold_GB_GTEPS_BasicSetting.Maximum)
-                                NUD_MinThreshold_GB_GTEPS_BasicSetting.Value = i;
+                            if (threshold >= NUD_MinThreshold_GB_GTEPS_BasicSetting.Minimum && threshold <= NUD_MinThreshold_GB_GTEPS_BasicSetting.Maximum)
+                                NUD_MinThreshold_GB_GTEPS_BasicSetting.Value = threshold;
                             else
                                 NUD_MinThreshold_GB_GTEPS_BasicSetting.Value = NUD_MinThreshold_GB_GTEPS_BasicSetting.Minimum;
                         }
 
-                        if (int.TryParse(body[4], out i))
+                        if (int.TryParse(body[4], out threshold))
                         {
-                            if (i >= NUD_MaxThreshold_GB_GTEPS_BasicSetting.Minimum && i <= NUD_MaxThreshold_GB_GTEPS_BasicSetting.Maximum)
-                                NUD_MaxThreshold_GB_GTEPS_BasicSetting.Value = i;
+                            if (threshold >= NUD_MaxThreshold_GB_GTEPS_BasicSetting.Minimum && threshold <= NUD_MaxThreshold_GB_GTEPS_BasicSetting.Maximum)
+                                NUD_MaxThreshold_GB_GTEPS_BasicSetting.Value = threshold;
                             else
                                 NUD_MaxThreshold_GB_GTEPS_BasicSetting.Value = NUD_MaxThreshold_GB_GTEPS_BasicSetting.Minimum;
                         }
@@ -540,17 +540,17 @@ namespace GV300MT
 
                         // The same TryParse-and-clamp rule as above: bad text leaves the value
                         // unchanged, and an out-of-range number becomes Minimum.
-                        if (int.TryParse(body[4], out i))
+                        if (int.TryParse(body[4], out threshold))
                         {
-                            if (i >= NUD_MinThreshold_GB_GTAIS_InputSetting1.Minimum && i <= NUD_MinThreshold_GB_GTAIS_InputSetting1.Maximum)
-                                NUD_MinThreshold_GB_GTAIS_InputSetting1.Value = i;
+                            if (threshold >= NUD_MinThreshold_GB_GTAIS_InputSetting1.Minimum && threshold <= NUD_MinThreshold_GB_GTAIS_InputSetting1.Maximum)
+                                NUD_MinThreshold_GB_GTAIS_InputSetting1.Value = threshold;
                             else
                                 NUD_MinThreshold_GB_GTAIS_InputSetting1.Value = NUD_MinThreshold_GB_GTAIS_InputSetting1.Minimum;
                         }
-                        if (int.TryParse(body[5], out i))
+                        if (int.TryParse(body[5], out threshold))
                         {
-                            if (i >= NUD_MaxThreshold_GB_GTAIS_InputSetting1.Minimum && i <= NUD_MaxThreshold_GB_GTAIS_InputSetting1.Maximum)
-                                NUD_MaxThreshold_GB_GTAIS_InputSetting1.Value = i;
+                            if (threshold >= NUD_MaxThreshold_GB_GTAIS_InputSetting1.Minimum && threshold <= NUD_MaxThreshold_GB_GTAIS_InputSetting1.Maximum)
+                                NUD_MaxThreshold_GB_GTAIS_InputSetting1.Value = threshold;
                             else
                                 NUD_MaxThreshold_GB_GTAIS_InputSetting1.Value = NUD_MaxThreshold_GB_GTAIS_InputSetting1.Minimum;
                         }
@@ -573,17 +573,17 @@ namespace GV300MT
                             CB_Mode_GB_GTAIS_InputSetting2.SelectedIndex = int.Parse(body[16]);
                         }
 
-                        if (int.TryParse(body[17], out i))
+                        if (int.TryParse(body[17], out threshold))
                         {
-                            if (i >= NUD_MinThreshold_GB_GTAIS_InputSetting2.Minimum && i <= NUD_MinThreshold_GB_GTAIS_InputSetting2.Maximum)
-                                NUD_MinThreshold_GB_GTAIS_InputSetting2.Value = i;
+                            if (threshold >= NUD_MinThreshold_GB_GTAIS_InputSetting2.Minimum && threshold <= NUD_MinThreshold_GB_GTAIS_InputSetting2.Maximum)
+                                NUD_MinThreshold_GB_GTAIS_InputSetting2.Value = threshold;
                             else
                                 NUD_MinThreshold_GB_GTAIS_InputSetting2.Value = NUD_MinThreshold_GB_GTAIS_InputSetting2.Minimum;
                         }
-                        if (int.TryParse(body[18], out i))
+                        if (int.TryParse(body[18], out threshold))
                         {
-                            if (i >= NUD_MaxThreshold_GB_GTAIS_InputSetting2.Minimum && i <= NUD_MaxThreshold_GB_GTAIS_InputSetting2.Maximum)
-                                NUD_MaxThreshold_GB_GTAIS_InputSetting2.Value = i;
+                            if (threshold >= NUD_MaxThreshold_GB_GTAIS_InputSetting2.Minimum && threshold <= NUD_MaxThreshold_GB_GTAIS_InputSetting2.Maximum)
+                                NUD_MaxThreshold_GB_GTAIS_InputSetting2.Value = threshold;
                             else
                                 NUD_MaxThreshold_GB_GTAIS_InputSetting2.Value = NUD_MaxThreshold_GB_GTAIS_InputSetting2.Minimum;
                         }
@@ -637,10 +637,8 @@ namespace GV300MT
                         // mode 12 is forced to index 8. For example, 0 gives 0, 1 gives 1, 6 gives
                         // 4, 10 gives 8 and 12 gives 8.
                         int Item2Index = int.Parse(body[2]) > 1 ? int.Parse(body[2]) - 2 : int.Parse(body[2]);
-                        int mtip = Item2Index;
-                        mtip = Item2Index;
-                        if (int.Parse(body[2]) == 12) mtip = 8;
-                        CB_Mode_GB_GTURT_MainSetting.SelectedIndex = mtip;
+                        if (int.Parse(body[2]) == 12) Item2Index = 8;
+                        CB_Mode_GB_GTURT_MainSetting.SelectedIndex = Item2Index;
 
                         // The baud rate field is 1-based and the combo index 0-based.
                         CB_BaudrateIndex_GB_GTURT_MainSetting.SelectedIndex = int.Parse(body[3]) - 1; ;
@@ -1435,23 +1433,23 @@ namespace GV300MT
                         NUD_RMD_Outputset_Tog.Value = int.Parse(body[154]);
                         break;
                     case "GTFSC":
-                        int GTNFSC_API = int.Parse(body[3]);
+                        int tableID = int.Parse(body[3]);
                         // Records are indexed by the table ID in body[3], so the list must have a
                         // slot for every table ID the device can return.
-                        READDATA_GTFSC_ITEM_LIST[GTNFSC_API] = new READDATA_GTFSC_ITEM();
-                        READDATA_GTFSC_ITEM_LIST[GTNFSC_API].tableID = GTNFSC_API;
-                        READDATA_GTFSC_ITEM_LIST[GTNFSC_API].sensorType = int.Parse(body[4]);
-                        READDATA_GTFSC_ITEM_LIST[GTNFSC_API].enable = (int.Parse(body[5]) > 0);
-                        READDATA_GTFSC_ITEM_LIST[GTNFSC_API].maxTankVolume = System.Convert.ToInt32(body[6]);
-                        READDATA_GTFSC_ITEM_LIST[GTNFSC_API].numOfNode = int.Parse(body[8]);
+                        READDATA_GTFSC_ITEM_LIST[tableID] = new READDATA_GTFSC_ITEM();
+                        READDATA_GTFSC_ITEM_LIST[tableID].tableID = tableID;
+                        READDATA_GTFSC_ITEM_LIST[tableID].sensorType = int.Parse(body[4]);
+                        READDATA_GTFSC_ITEM_LIST[tableID].enable = (int.Parse(body[5]) > 0);
+                        READDATA_GTFSC_ITEM_LIST[tableID].maxTankVolume = System.Convert.ToInt32(body[6]);
+                        READDATA_GTFSC_ITEM_LIST[tableID].numOfNode = int.Parse(body[8]);
                         // Each node is a value/percent pair, so node m reads body[9 + 2m] and
                         // body[10 + 2m]. For example, node 2 reads body[13] and body[14].
                         // bodyIndex adds the extra m that makes the step 2.
                         int bodyIndex = 0;
-                        for (int m = 0; m < READDATA_GTFSC_ITEM_LIST[GTNFSC_API].numOfNode; m++)
+                        for (int m = 0; m < READDATA_GTFSC_ITEM_LIST[tableID].numOfNode; m++)
                         {
-                            READDATA_GTFSC_ITEM_LIST[GTNFSC_API].node[m].value = int.Parse(body[9 + m + bodyIndex]);
-                            READDATA_GTFSC_ITEM_LIST[GTNFSC_API].node[m].percent = int.Parse(body[10 + m + bodyIndex]);
+                            READDATA_GTFSC_ITEM_LIST[tableID].node[m].value = int.Parse(body[9 + m + bodyIndex]);
+                            READDATA_GTFSC_ITEM_LIST[tableID].node[m].percent = int.Parse(body[10 + m + bodyIndex]);
                             bodyIndex++;
                         }
                         // Called with nulls so the table controls reload from the updated record.

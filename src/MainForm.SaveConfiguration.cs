@@ -74,26 +74,26 @@ namespace GV300MT
 					SecurityElement.Escape(TB_SMSGateway_GB_GTQSS_OtherSetting.Text), NUD_HeartbeatInterval_GB_GTQSS_OtherSetting.Value, CB_SACKEnable_GB_GTQSS_OtherSetting.SelectedIndex, CB_ProtocolFormat_GB_GTQSS_OtherSetting.SelectedIndex));
 				// Each checked list box is folded into a bit mask where item i maps to bit (1 <<
 				// i). For example, items 0 and 2 checked gives 0x5, written as "5".
-				int iGTCFGValue = 0, bitPosition = 0;
+				int iGTCFGValue = 0, bitValue = 0;
 				iGTCFGValue = 0;
-				bitPosition = 0;
+				bitValue = 0;
 				CheckedListBox.ObjectCollection t_ReportCompositionMask_Items = CLB_ReportCompositionMask_GB_GTCFG_MaskSetting.Items;
 				for (int i = 0; i < t_ReportCompositionMask_Items.Count; i++)
 				{
-					// bitPosition is not reset when an item is unchecked, so the line below ORs
+					// bitValue is not reset when an item is unchecked, so the line below ORs
 					// the last set bit in again. That has no effect on the mask.
 					if (CLB_ReportCompositionMask_GB_GTCFG_MaskSetting.GetItemChecked(i))
-						bitPosition = 1 << i;
-					iGTCFGValue |= bitPosition;
+						bitValue = 1 << i;
+					iGTCFGValue |= bitValue;
 				}
 				int t_EventMask = 0;
-				bitPosition = 0;
+				bitValue = 0;
 				CheckedListBox.ObjectCollection t_EventMask_Items = CLB_EventMask_GB_GTCFG_MaskSetting.Items;
 				for (int i = 0; i < t_EventMask_Items.Count; i++)
 				{
 					if (CLB_EventMask_GB_GTCFG_MaskSetting.GetItemChecked(i))
-						bitPosition = 1 << i;
-					t_EventMask |= bitPosition;
+						bitValue = 1 << i;
+					t_EventMask |= bitValue;
 				}
 				#region GSM上报掩码
 
@@ -119,13 +119,13 @@ namespace GV300MT
 				// when written, so index 2 with items 0 and 1 checked gives 0x8003, written as
 				// "8003".
 				int t_GSMReportMask = 0;
-				bitPosition = 0;
+				bitValue = 0;
 				CheckedListBox.ObjectCollection t_GSMReport_Items = CLB_GSMReport_GB_GTCFG_MaskSetting.Items;
 				for (int i = 0; i < t_GSMReport_Items.Count; i++)
 				{
 					if (CLB_GSMReport_GB_GTCFG_MaskSetting.GetItemChecked(i))
-						bitPosition = 1 << i;
-					t_GSMReportMask |= bitPosition;
+						bitValue = 1 << i;
+					t_GSMReportMask |= bitValue;
 				}
 				#endregion
 
@@ -160,7 +160,7 @@ namespace GV300MT
 
 				//输入输出设置
 				//因为IOB的组别是不连续的所以這裡要寫全一些並且組裝這個字符串
-				string inOutMode = "";
+				string inOutSetting = "";
 				// Every slot of READDATA_GTIOB_ITEM_LIST is written, filled or not, with the slot
 				// index as the attribute suffix (IOBID0, IOBID1, ...). This keeps the groups
 				// complete even when only some of them hold data.
@@ -169,17 +169,17 @@ namespace GV300MT
 					READDATA_GTIOB_ITEM t_item = READDATA_GTIOB_ITEM_LIST[inOutIndex];
 					if (t_item != null)
 					{
-						inOutMode += string.Format(" IOBID{0}=\"{1}\" InputMask{0}=\"{2}\" TriggerMask{0}=\"{3}\" SamplePeriod{0}=\"{4}\" OutputID{0}=\"{5}\" OutputActive{0}=\"{6}\" Duration{0}=\"{7}\" ToggleTimes{0}=\"{8}\" ", inOutIndex, t_item.IOBID, t_item.InputMask.ToString("X"), t_item.TriggerMask.ToString("X"), t_item.SamplePeriod, t_item.OutputID, t_item.OutputActive ? 1 : 0, t_item.Duration, t_item.ToggleTimes);
+						inOutSetting += string.Format(" IOBID{0}=\"{1}\" InputMask{0}=\"{2}\" TriggerMask{0}=\"{3}\" SamplePeriod{0}=\"{4}\" OutputID{0}=\"{5}\" OutputActive{0}=\"{6}\" Duration{0}=\"{7}\" ToggleTimes{0}=\"{8}\" ", inOutIndex, t_item.IOBID, t_item.InputMask.ToString("X"), t_item.TriggerMask.ToString("X"), t_item.SamplePeriod, t_item.OutputID, t_item.OutputActive ? 1 : 0, t_item.Duration, t_item.ToggleTimes);
 					}
 					else
 					{
 						// An empty slot is written with IOBID equal to its index and all other
 						// fields set to 0.
-						inOutMode += string.Format(" IOBID{0}=\"{1}\" InputMask{0}=\"{2}\" TriggerMask{0}=\"{3}\" SamplePeriod{0}=\"{4}\" OutputID{0}=\"{5}\" OutputActive{0}=\"{6}\" Duration{0}=\"{7}\" ToggleTimes{0}=\"{8}\" ", inOutIndex, inOutIndex, 0, 0, 0, 0, 0, 0, 0);
+						inOutSetting += string.Format(" IOBID{0}=\"{1}\" InputMask{0}=\"{2}\" TriggerMask{0}=\"{3}\" SamplePeriod{0}=\"{4}\" OutputID{0}=\"{5}\" OutputActive{0}=\"{6}\" Duration{0}=\"{7}\" ToggleTimes{0}=\"{8}\" ", inOutIndex, inOutIndex, 0, 0, 0, 0, 0, 0, 0);
 					}
 				}
 				// All IOB groups go into a single GTIOB element as indexed attributes.
-				m_streamWriter.WriteLine(string.Format("<Command Type=\"GTIOB\" {0} />", inOutMode));
+				m_streamWriter.WriteLine(string.Format("<Command Type=\"GTIOB\" {0} />", inOutSetting));
 
 				//时区修改
 				m_streamWriter.WriteLine(string.Format("<Command Type=\"GTTMA\" Sign=\"{0}\" HourOffset=\"{1}\" MinuteOffset=\"{2}\" DaylightSaving=\"{3}\" UTCTime=\"{4}\"/>",
@@ -187,13 +187,13 @@ namespace GV300MT
 
 				//定时追踪
 				int t_ERIMask = 0;
-				bitPosition = 0;
+				bitValue = 0;
 				CheckedListBox.ObjectCollection t_ERIMask_Items = CLB_ERIMask_GB_GTFRI_OtherSettings.Items;
 				for (int i = 0; i < t_ERIMask_Items.Count; i++)
 				{
 					if (CLB_ERIMask_GB_GTFRI_OtherSettings.GetItemChecked(i))
-						bitPosition = 1 << i;
-					t_ERIMask |= bitPosition;
+						bitValue = 1 << i;
+					t_ERIMask |= bitValue;
 				}
 				// ERIMask is built by the same check-list-to-bit loop and written in hex.
 				m_streamWriter.WriteLine(string.Format("<Command Type=\"GTFRI\" Mode=\"{0}\" DiscardNoFix=\"{1}\" PeriodEnable=\"{2}\" StartTime=\"{3}\" EndTime=\"{4}\"  SendInterval=\"{5}\" Distance=\"{6}\" Mileage=\"{7}\" CornerReport=\"{8}\" IGFReportInterval=\"{9}\" ERIMask=\"{10}\"/>",
@@ -202,7 +202,7 @@ namespace GV300MT
 
 				//围栏信息
 				//因为幾何圍欄的组别是不连续的所以這裡要寫全一些並且組裝這個字符串
-				string t_GeoLon = "";
+				string t_GeoSetting = "";
 				// Like the IOB block, every geofence slot is written so that the indexed attribute
 				// set stays complete.
 				for (int t_geoId = 0; t_geoId < READDATA_GTGEO_ITEM_LIST.Length; t_geoId++)
@@ -212,37 +212,37 @@ namespace GV300MT
 					{
 						// Latitude and longitude are rounded to 6 decimal places before they are
 						// written.
-						t_GeoLon += string.Format(" GEOID{0}=\"{1}\" Mode{0}=\"{2}\" Latitude{0}=\"{3}\" Longitude{0}=\"{4}\" Radius{0}=\"{5}\" CheckInterval{0}=\"{6}\" OutputID{0}=\"{7}\" OutputStatus{0}=\"{8}\" Duration{0}=\"{9}\" ToggleTimes{0}=\"{10}\" TriggerMode{0}=\"{11}\" TriggerReport{0}=\"{12}\" ", t_geoId, t_item.GEOID, t_item.Mode, Math.Round(t_item.Latitude, 6), Math.Round(t_item.Longitude, 6), t_item.Radius
+						t_GeoSetting += string.Format(" GEOID{0}=\"{1}\" Mode{0}=\"{2}\" Latitude{0}=\"{3}\" Longitude{0}=\"{4}\" Radius{0}=\"{5}\" CheckInterval{0}=\"{6}\" OutputID{0}=\"{7}\" OutputStatus{0}=\"{8}\" Duration{0}=\"{9}\" ToggleTimes{0}=\"{10}\" TriggerMode{0}=\"{11}\" TriggerReport{0}=\"{12}\" ", t_geoId, t_item.GEOID, t_item.Mode, Math.Round(t_item.Latitude, 6), Math.Round(t_item.Longitude, 6), t_item.Radius
 							, t_item.CheckInterval, t_item.OutputID, t_item.OutputStatus ? 1 : 0, t_item.Duration, t_item.ToggleTimes, t_item.TriggerMode, t_item.TriggerReport);
 					}
 					else
 					{
 						// An empty geofence slot gets GEOID equal to its index, Radius 50 and
 						// zeros for everything else.
-						t_GeoLon += string.Format(" GEOID{0}=\"{1}\" Mode{0}=\"{2}\" Latitude{0}=\"{3}\" Longitude{0}=\"{4}\" Radius{0}=\"{5}\" CheckInterval{0}=\"{6}\" OutputID{0}=\"{7}\" OutputStatus{0}=\"{8}\" Duration{0}=\"{9}\" ToggleTimes{0}=\"{10}\" TriggerMode{0}=\"{11}\" TriggerReport{0}=\"{12}\" ", t_geoId, t_geoId, 0, 0, 0, 50, 0, 0, 0, 0, 0, 0, 0);
+						t_GeoSetting += string.Format(" GEOID{0}=\"{1}\" Mode{0}=\"{2}\" Latitude{0}=\"{3}\" Longitude{0}=\"{4}\" Radius{0}=\"{5}\" CheckInterval{0}=\"{6}\" OutputID{0}=\"{7}\" OutputStatus{0}=\"{8}\" Duration{0}=\"{9}\" ToggleTimes{0}=\"{10}\" TriggerMode{0}=\"{11}\" TriggerReport{0}=\"{12}\" ", t_geoId, t_geoId, 0, 0, 0, 50, 0, 0, 0, 0, 0, 0, 0);
 					}
 				}
-				m_streamWriter.WriteLine(string.Format("<Command Type=\"GTGEO\" {0}/>", t_GeoLon));
+				m_streamWriter.WriteLine(string.Format("<Command Type=\"GTGEO\" {0}/>", t_GeoSetting));
 
 				//特定时区特征状态控制
-				string t_FFCType = null;
-				// t_FFCType starts as null. Appending to null in C# yields the appended text, and
+				string t_FFCSetting = null;
+				// t_FFCSetting starts as null. Appending to null in C# yields the appended text, and
 				// if the list is empty the null is formatted into the element as an empty string.
 				for (int t_FFCId = 0; t_FFCId < READDATA_GTFFC_ITEM_LIST.Length; t_FFCId++)
 				{
 					READDATA_GTFFC_ITEM t_item = READDATA_GTFFC_ITEM_LIST[t_FFCId];
 					if (t_item != null)
 					{
-						t_FFCType += string.Format(" Priority{0}=\"{1}\" Mode{0}=\"{2}\" FRIMode{0}=\"{3}\" FRIIGNReportInterval{0}=\"{4}\" FRIReportDistance{0}=\"{5}\" FRIReportMileage{0}=\"{6}\" FRIIGFReportInterval{0}=\"{7}\" ", t_FFCId, t_item.Priority, t_item.Mode, t_item.FRIMode, t_item.FRIIGNReportInterval, t_item.FRIReportDistance, t_item.FRIReportMileage, t_item.FRIIGFReportInterval);
+						t_FFCSetting += string.Format(" Priority{0}=\"{1}\" Mode{0}=\"{2}\" FRIMode{0}=\"{3}\" FRIIGNReportInterval{0}=\"{4}\" FRIReportDistance{0}=\"{5}\" FRIReportMileage{0}=\"{6}\" FRIIGFReportInterval{0}=\"{7}\" ", t_FFCId, t_item.Priority, t_item.Mode, t_item.FRIMode, t_item.FRIIGNReportInterval, t_item.FRIReportDistance, t_item.FRIReportMileage, t_item.FRIIGFReportInterval);
 					}
 					else
 					{
 						// An empty FFC slot gets Priority equal to its index, an IGN interval of
 						// 30, distance and mileage of 500, and an IGF interval of 300.
-						t_FFCType += string.Format(" Priority{0}=\"{1}\" Mode{0}=\"{2}\" FRIMode{0}=\"{3}\" FRIIGNReportInterval{0}=\"{4}\" FRIReportDistance{0}=\"{5}\" FRIReportMileage{0}=\"{6}\" FRIIGFReportInterval{0}=\"{7}\" ", t_FFCId, t_FFCId, 0, 0, 30, 500, 500, 300);
+						t_FFCSetting += string.Format(" Priority{0}=\"{1}\" Mode{0}=\"{2}\" FRIMode{0}=\"{3}\" FRIIGNReportInterval{0}=\"{4}\" FRIReportDistance{0}=\"{5}\" FRIReportMileage{0}=\"{6}\" FRIIGFReportInterval{0}=\"{7}\" ", t_FFCId, t_FFCId, 0, 0, 30, 500, 500, 300);
 					}
 				}
-				m_streamWriter.WriteLine(string.Format("<Command Type=\"GTFFC\" {0}/>", t_FFCType));
+				m_streamWriter.WriteLine(string.Format("<Command Type=\"GTFFC\" {0}/>", t_FFCSetting));
 
 				//超速报警
 				m_streamWriter.WriteLine(string.Format("<Command Type=\"GTSPD\" Mode=\"{0}\" MinSpeed=\"{1}\" MaxSpeed=\"{2}\" Validity=\"{3}\" SendInterval=\"{4}\" OutputID=\"{5}\" OutputStatus=\"{6}\" DurationOutput=\"{7}\" ToggleTimes=\"{8}\"/>",
@@ -319,13 +319,13 @@ namespace GV300MT
 				int t_DayOfWork = 0;
 				// Working days are packed as one bit per checked list item, with item 0 as bit 0,
 				// and written in hex.
-				bitPosition = 0;
+				bitValue = 0;
 				CheckedListBox.ObjectCollection t_DayOfWork_Items = CLB_DayOfWork_GB_GTOWH_BasicSetting.Items;
 				for (int i = 0; i < t_DayOfWork_Items.Count; i++)
 				{
 					if (CLB_DayOfWork_GB_GTOWH_BasicSetting.GetItemChecked(i))
-						bitPosition = 1 << i;
-					t_DayOfWork |= bitPosition;
+						bitValue = 1 << i;
+					t_DayOfWork |= bitValue;
 				}
 				m_streamWriter.WriteLine(string.Format("<Command Type=\"GTOWH\" Mode=\"{0}\" DayOfWork=\"{1}\" WorkingHoursStart1=\"{2}\" WorkingHoursEnd1=\"{3}\" WorkingHoursStart2=\"{4}\" WorkingHoursEnd2=\"{5}\" DigitalInputID=\"{6}\" OutputID=\"{7}\" OutputStatus=\"{8}\" Duration=\"{9}\" ToggleTimes=\"{10}\"/>",
 					CB_Mode_GB_GTOWH_BasicSetting.SelectedIndex, t_DayOfWork.ToString("X"), SecurityElement.Escape(TB_WorkingHoursStart1_GB_GTOWH_BasicSetting.Text), SecurityElement.Escape(TB_WorkingHoursEnd1_GB_GTOWH_BasicSetting.Text), SecurityElement.Escape(TB_WorkingHoursStart2_GB_GTOWH_BasicSetting.Text), SecurityElement.Escape(TB_WorkingHoursEnd2_GB_GTOWH_BasicSetting.Text),
@@ -451,87 +451,87 @@ namespace GV300MT
 				//硬件相关
 					int t_GB_GTHRM_ACKMask = 0;
 					// Each GTHRM mask below uses the same bit-per-checked-item loop. Each mask
-					// resets its own accumulator and bitPosition first, so a bit from one list
+					// resets its own accumulator and bitValue first, so a bit from one list
 					// cannot leak into the next.
-					bitPosition = 0;
+					bitValue = 0;
 					CheckedListBox.ObjectCollection t_GB_GTHRM_ACKMask_Items = CLB_ACKMask_GB_GTHRM_MaskSettings.Items;
 					for (int i = 0; i < t_GB_GTHRM_ACKMask_Items.Count; i++)
 					{
 						if (CLB_ACKMask_GB_GTHRM_MaskSettings.GetItemChecked(i))
-							bitPosition = 1 << i;
-						t_GB_GTHRM_ACKMask |= bitPosition;
+							bitValue = 1 << i;
+						t_GB_GTHRM_ACKMask |= bitValue;
 					}
 					int t_GB_GTHRM_ResponseMask = 0;
-					bitPosition = 0;
+					bitValue = 0;
 					CheckedListBox.ObjectCollection t_GB_GTHRM_ResponseMask_Items = CLB_ResponseMask_GB_GTHRM_MaskSettings.Items;
 					for (int i = 0; i < t_GB_GTHRM_ResponseMask_Items.Count; i++)
 					{
 						if (CLB_ResponseMask_GB_GTHRM_MaskSettings.GetItemChecked(i))
-							bitPosition = 1 << i;
-						t_GB_GTHRM_ResponseMask |= bitPosition;
+							bitValue = 1 << i;
+						t_GB_GTHRM_ResponseMask |= bitValue;
 					}
 					int t_GB_GTHRM_EventMask = 0;
-					bitPosition = 0;
+					bitValue = 0;
 					CheckedListBox.ObjectCollection t_GB_GTHRM_EventMask_Items = CLB_EventMask_GB_GTHRM_MaskSettings.Items;
 					for (int i = 0; i < t_GB_GTHRM_EventMask_Items.Count; i++)
 					{
 						if (CLB_EventMask_GB_GTHRM_MaskSettings.GetItemChecked(i))
-							bitPosition = 1 << i;
-						t_GB_GTHRM_EventMask |= bitPosition;
+							bitValue = 1 << i;
+						t_GB_GTHRM_EventMask |= bitValue;
 					}
 					int t_GB_GTHRM_InformationMask = 0;
-					bitPosition = 0;
+					bitValue = 0;
 					CheckedListBox.ObjectCollection t_GB_GTHRM_InformationMask_Items = CLB_InformationMask_GB_GTHRM_MaskSettings.Items;
 					for (int i = 0; i < t_GB_GTHRM_InformationMask_Items.Count; i++)
 					{
 						if (CLB_InformationMask_GB_GTHRM_MaskSettings.GetItemChecked(i))
-							bitPosition = 1 << i;
-						t_GB_GTHRM_InformationMask |= bitPosition;
+							bitValue = 1 << i;
+						t_GB_GTHRM_InformationMask |= bitValue;
 					}
 					int t_GB_GTHRM_HBDMask = 0;
-					bitPosition = 0;
+					bitValue = 0;
 					CheckedListBox.ObjectCollection t_GB_GTHRM_HBDMask_Items = CLB_HBDMask_GB_GTHRM_MaskSettings.Items;
 					for (int i = 0; i < t_GB_GTHRM_HBDMask_Items.Count; i++)
 					{
 						if (CLB_HBDMask_GB_GTHRM_MaskSettings.GetItemChecked(i))
-							bitPosition = 1 << i;
-						t_GB_GTHRM_HBDMask |= bitPosition;
+							bitValue = 1 << i;
+						t_GB_GTHRM_HBDMask |= bitValue;
 					}
 					int t_GB_GTHRM_ExpandINFMask = 0;
-					bitPosition = 0;
+					bitValue = 0;
 					CheckedListBox.ObjectCollection t_GB_GTHRM_ExpandINFMask_Items = CLB_ExpandINFMask_GTHRM.Items;
 					for (int i = 0; i < t_GB_GTHRM_ExpandINFMask_Items.Count; i++)
 					{
 						if (CLB_ExpandINFMask_GTHRM.GetItemChecked(i))
-							bitPosition = 1 << i;
-						t_GB_GTHRM_ExpandINFMask |= bitPosition;
+							bitValue = 1 << i;
+						t_GB_GTHRM_ExpandINFMask |= bitValue;
 					}
 					int t_GB_GTHRM_DATMask = 0;
-					bitPosition = 0;
+					bitValue = 0;
 					CheckedListBox.ObjectCollection t_GB_GTHRM_DATMask_Items = CLB_DATMask_GTHRM.Items;
 					for (int i = 0; i < t_GB_GTHRM_DATMask_Items.Count; i++)
 					{
 						if (CLB_DATMask_GTHRM.GetItemChecked(i))
-							bitPosition = 1 << i;
-						t_GB_GTHRM_DATMask |= bitPosition;
+							bitValue = 1 << i;
+						t_GB_GTHRM_DATMask |= bitValue;
 					}
 					int t_GB_GTHRM_CrashDataPacket = 0;
-					bitPosition = 0;
+					bitValue = 0;
 					CheckedListBox.ObjectCollection t_GB_GTHRM_CrashDataPacket_Items = CLB_CrashDataPacket_GTHRM.Items;
 					for (int i = 0; i < t_GB_GTHRM_CrashDataPacket_Items.Count; i++)
 					{
 						if (CLB_CrashDataPacket_GTHRM.GetItemChecked(i))
-							bitPosition = 1 << i;
-						t_GB_GTHRM_CrashDataPacket |= bitPosition;
+							bitValue = 1 << i;
+						t_GB_GTHRM_CrashDataPacket |= bitValue;
 					}
 					int t_GB_GTHRM_CANMask = 0;
-					bitPosition = 0;
+					bitValue = 0;
 					CheckedListBox.ObjectCollection t_GB_GTHRM_CANMask_Items = CLB_CANMask_GTHRM.Items;
 					for (int i = 0; i < t_GB_GTHRM_CANMask_Items.Count; i++)
 					{
 						if (CLB_CANMask_GTHRM.GetItemChecked(i))
-							bitPosition = 1 << i;
-						t_GB_GTHRM_CANMask |= bitPosition;
+							bitValue = 1 << i;
+						t_GB_GTHRM_CANMask |= bitValue;
 					}
 
 
@@ -555,13 +555,13 @@ namespace GV300MT
 					// This mask is written under the command type GTPDS, even though the local
 					// names say GTPSD.
 					int t_GB_GTPSD_Mask = 0;
-					bitPosition = 0;
+					bitValue = 0;
 					CheckedListBox.ObjectCollection t_GB_GTPSD_Mask_Items = CLB_Mask_GB_GTPSD_MaskSettings.Items;
 					for (int i = 0; i < t_GB_GTPSD_Mask_Items.Count; i++)
 					{
 						if (CLB_Mask_GB_GTPSD_MaskSettings.GetItemChecked(i))
-							bitPosition = 1 << i;
-						t_GB_GTPSD_Mask |= bitPosition;
+							bitValue = 1 << i;
+						t_GB_GTPSD_Mask |= bitValue;
 					}
 					m_streamWriter.WriteLine(string.Format("<Command Type=\"GTPDS\" Mode=\"{0}\" Mask=\"{1}\"/>", CB_Mode_GB_GTPDS_MainSettings.SelectedIndex, t_GB_GTPSD_Mask.ToString("X")));
 
@@ -569,16 +569,16 @@ namespace GV300MT
 
 					// Output combo index 1 maps to ID 2, index 2 maps to ID 3, and every other
 					// index, including -1 when nothing is selected, maps to 0.
-					int modeid = 0;
+					int outputID = 0;
 					if (COB_OutputID_GTBZA.SelectedIndex == 1)
-						modeid = 2;
+						outputID = 2;
 					else if (COB_OutputID_GTBZA.SelectedIndex == 2)
-						modeid = 3;
+						outputID = 3;
 					else
-						modeid = 0;
+						outputID = 0;
 
 					m_streamWriter.WriteLine(string.Format("<Command Type=\"GTBZA\" OutputID=\"{0}\" Alarm1Status=\"{1}\" Duration1=\"{2}\" ToggleTimes1=\"{3}\" Alarm2Status=\"{4}\" Duration2=\"{5}\" ToggleTimes2=\"{6}\" Alarm3Status=\"{7}\" Duration3=\"{8}\" ToggleTimes3=\"{9}\" Alarm4Status=\"{10}\" Duration4=\"{11}\" ToggleTimes4=\"{12}\" />",
-						modeid,
+						outputID,
 						CB_Alarm1Status_GTBZA.Checked ? 1 : 0, NUM_Duration1_GTBZA.Value, NUM_ToggleTimes1_GTBZA.Value,
 						CB_Alarm2Status_GTBZA.Checked ? 1 : 0, NUM_Duration2_GTBZA.Value, NUM_ToggleTimes2_GTBZA.Value,
 						CB_Alarm3Status_GTBZA.Checked ? 1 : 0, NUM_Duration3_GTBZA.Value, NUM_ToggleTimes3_GTBZA.Value,
@@ -591,22 +591,22 @@ namespace GV300MT
 					// The GTUDT event mask and report composition mask use the same check-list bit
 					// packing as above.
 					int t_GB_GTUDT_EventMask = 0;
-					bitPosition = 0;
+					bitValue = 0;
 					CheckedListBox.ObjectCollection t_GB_GTUDT_EventMask_Items = CLB_EventMask_GB_GTUDT_MaskSettings.Items;
 					for (int i = 0; i < t_GB_GTUDT_EventMask_Items.Count; i++)
 					{
 						if (CLB_EventMask_GB_GTUDT_MaskSettings.GetItemChecked(i))
-							bitPosition = 1 << i;
-						t_GB_GTUDT_EventMask |= bitPosition;
+							bitValue = 1 << i;
+						t_GB_GTUDT_EventMask |= bitValue;
 					}
 					int t_GB_GTUDT_ReportComposition = 0;
-					bitPosition = 0;
+					bitValue = 0;
 					CheckedListBox.ObjectCollection t_GB_GTUDT_ReportComposition_Items = CLB_ReportCompositionMask_GB_GTUDT_MaskSettings.Items;
 					for (int i = 0; i < t_GB_GTUDT_ReportComposition_Items.Count; i++)
 					{
 						if (CLB_ReportCompositionMask_GB_GTUDT_MaskSettings.GetItemChecked(i))
-							bitPosition = 1 << i;
-						t_GB_GTUDT_ReportComposition |= bitPosition;
+							bitValue = 1 << i;
+						t_GB_GTUDT_ReportComposition |= bitValue;
 					}
 					m_streamWriter.WriteLine(string.Format("<Command Type=\"GTUDT\" Mode=\"{0}\" IGNSendInterval=\"{1}\" IGFSendEnable=\"{2}\" EventMask=\"{3}\" ReportComposition=\"{4}\" />",
 						CB_Mode_GB_GTUDT_MainSettings.SelectedIndex, NUD_IgnSendInterval_GTUDT_MainSetting.Value, CHB_IgnSendEnable_GTUDT_MainSetting.Checked ? 1 : 0, t_GB_GTUDT_EventMask.ToString("X"), t_GB_GTUDT_ReportComposition.ToString("X")));
@@ -661,13 +661,13 @@ namespace GV300MT
 
 					//云台设置
 					int t_GB_GTCMS_MaskSettings = 0;
-					bitPosition = 0;
+					bitValue = 0;
 					CheckedListBox.ObjectCollection t_GB_GTCMS_MaskSettings_items = CLB_AttributeMask_GB_GTCMS_MaskSettings.Items;
 					for (int i = 0; i < t_GB_GTCMS_MaskSettings_items.Count; i++)
 					{
 						if (CLB_AttributeMask_GB_GTCMS_MaskSettings.GetItemChecked(i))
-							bitPosition = 1 << i;
-						t_GB_GTCMS_MaskSettings |= bitPosition;
+							bitValue = 1 << i;
+						t_GB_GTCMS_MaskSettings |= bitValue;
 					}
 
 					m_streamWriter.WriteLine(string.Format("<Command Type=\"GTCMS\" CameraID=\"{0}\"  Number=\"{1}\" Interval=\"{2}\" PhotoCompressionRatio=\"{3}\" PhotoResolution=\"{4}\"  DigitalInputID=\"{5}\"  AttributeMask=\"{6}\"  OutputID=\"{7}\"  OutputStatus=\"{8}\"  Duration=\"{9}\"  ToggleTimes=\"{10}\" />",
@@ -732,23 +732,22 @@ namespace GV300MT
 					}
 					m_streamWriter.WriteLine(string.Format("<Command Type=\"GTCMD\" {0}/>",t_GTCMD_gp.ToString()));
 
-					StringBuilder t_GTUDT_gp = new StringBuilder();
+					StringBuilder t_GTUDF_gp = new StringBuilder();
 					for (int i = 0; i < READDATA_GTUDF_ITME_LIST.Length; i++)
 					{
 						READDATA_GTUDF_ITME t_item = READDATA_GTUDF_ITME_LIST[i];
 						if (t_item!=null)
 						{
 							// GroupId is always the slot index, and the masks are written in hex.
-							// Despite the builder's name, this data goes into the GTUDF element.
-							t_GTUDT_gp.Append(string.Format(" Mode{0}=\"{2}\" GroupId{0}=\"{3}\" InputIdMask{0}=\"{4}\" DebounceTime{0}=\"{5}\"  InzizoMask{0}=\"{6}\" OutzizoMask{0}=\"{7}\" StocmdIdMask{0}=\"{8}\" Stocmdack{0}=\"{9}\" ", i,i, t_item.Mode, i, t_item.InputIdMask.ToString("X"), t_item.Debouncetime, t_item.InzizoMask.ToString("X"), t_item.OutzizoMask.ToString("X"), t_item.StocmdIdMask.ToString("X"), t_item.Stocmdack));
+							t_GTUDF_gp.Append(string.Format(" Mode{0}=\"{2}\" GroupId{0}=\"{3}\" InputIdMask{0}=\"{4}\" DebounceTime{0}=\"{5}\"  InzizoMask{0}=\"{6}\" OutzizoMask{0}=\"{7}\" StocmdIdMask{0}=\"{8}\" Stocmdack{0}=\"{9}\" ", i,i, t_item.Mode, i, t_item.InputIdMask.ToString("X"), t_item.Debouncetime, t_item.InzizoMask.ToString("X"), t_item.OutzizoMask.ToString("X"), t_item.StocmdIdMask.ToString("X"), t_item.Stocmdack));
 						}
 						else {
 							// An empty GTUDF slot gets DebounceTime 1 and zeros for everything
 							// else.
-							t_GTUDT_gp.Append(string.Format(" Mode{0}=\"{2}\" GroupId{0}=\"{3}\" InputIdMask{0}=\"{4}\" DebounceTime{0}=\"{5}\"  InzizoMask{0}=\"{6}\" OutzizoMask{0}=\"{7}\" StocmdIdMask{0}=\"{8}\" Stocmdack{0}=\"{9}\" ", i, i, 0, i,0, 1, 0, 0, 0, 0));							
+							t_GTUDF_gp.Append(string.Format(" Mode{0}=\"{2}\" GroupId{0}=\"{3}\" InputIdMask{0}=\"{4}\" DebounceTime{0}=\"{5}\"  InzizoMask{0}=\"{6}\" OutzizoMask{0}=\"{7}\" StocmdIdMask{0}=\"{8}\" Stocmdack{0}=\"{9}\" ", i, i, 0, i,0, 1, 0, 0, 0, 0));							
 						}
 					}
-					m_streamWriter.WriteLine(string.Format("<Command Type=\"GTUDF\" {0}/>", t_GTUDT_gp.ToString()));
+					m_streamWriter.WriteLine(string.Format("<Command Type=\"GTUDF\" {0}/>", t_GTUDF_gp.ToString()));
 
 					// The CAN report mask is 64 bits wide, so each of up to 64 items gets its own
 					// bit. It is written in hex without padding.
@@ -769,22 +768,22 @@ namespace GV300MT
 					// The known-roaming and unknown-roaming event masks use the same check-list
 					// bit packing and are written in hex.
 					int knroammask = 0;
-					bitPosition = 0;
+					bitValue = 0;
 					CheckedListBox.ObjectCollection t_GTRMD_knroammask_Items = CLB_RMD_MskSet_KnR.Items;
 					for (int i = 0; i < t_GTRMD_knroammask_Items.Count; i++)
 					{
 						if (CLB_RMD_MskSet_KnR.GetItemChecked(i))
-							bitPosition = 1 << i;
-						knroammask |= bitPosition;
+							bitValue = 1 << i;
+						knroammask |= bitValue;
 					}
 					int unknroammask = 0;
-					bitPosition = 0;
+					bitValue = 0;
 					CheckedListBox.ObjectCollection t_GTRMD_unknroammask_Items = CLB_RMD_MskSet_UnKR.Items;
 					for (int i = 0; i < t_GTRMD_unknroammask_Items.Count; i++)
 					{
 						if (CLB_RMD_MskSet_UnKR.GetItemChecked(i))
-							bitPosition = 1 << i;
-						unknroammask |= bitPosition;
+							bitValue = 1 << i;
+						unknroammask |= bitValue;
 					}
 
 					m_streamWriter.WriteLine(string.Format("<Command Type=\"GTRMD\" Mode=\"{0}\" HomeStartIndex=\"{1}\" HomeEndIndex=\"{2}\" HomeListCode1=\"{3}\" HomeListCode2=\"{4}\" HomeListCode3=\"{5}\" HomeListCode4=\"{6}\" HomeListCode5=\"{7}\" HomeListCode6=\"{8}\" HomeListCode7=\"{9}\" HomeListCode8=\"{10}\" HomeListCode9=\"{11}\" HomeListCode10=\"{12}\" RoamStartIndex=\"{13}\" RoamEndIndex=\"{14}\" RoamListCode1=\"{15}\" RoamListCode2=\"{16}\" RoamListCode3=\"{17}\" RoamListCode4=\"{18}\" RoamListCode5=\"{19}\" RoamListCode6=\"{20}\" RoamListCode7=\"{21}\" RoamListCode8=\"{22}\" RoamListCode9=\"{23}\" RoamListCode10=\"{24}\" RoamListCode11=\"{25}\" RoamListCode12=\"{26}\" RoamListCode13=\"{27}\" RoamListCode14=\"{28}\" RoamListCode15=\"{29}\" RoamListCode16=\"{30}\" RoamListCode17=\"{31}\" RoamListCode18=\"{32}\" RoamListCode19=\"{33}\" RoamListCode20=\"{34}\" RoamListCode21=\"{35}\" RoamListCode22=\"{36}\" RoamListCode23=\"{37}\" RoamListCode24=\"{38}\" RoamListCode25=\"{39}\" RoamListCode26=\"{40}\" RoamListCode27=\"{41}\" RoamListCode28=\"{42}\" RoamListCode29=\"{43}\" RoamListCode30=\"{44}\" RoamListCode31=\"{45}\" RoamListCode32=\"{46}\" RoamListCode33=\"{47}\" RoamListCode34=\"{48}\" RoamListCode35=\"{49}\" RoamListCode36=\"{50}\" RoamListCode37=\"{51}\" RoamListCode38=\"{52}\" RoamListCode39=\"{53}\" RoamListCode40=\"{54}\" RoamListCode41=\"{55}\" RoamListCode42=\"{56}\" RoamListCode43=\"{57}\" RoamListCode44=\"{58}\" RoamListCode45=\"{59}\" RoamListCode46=\"{60}\" RoamListCode47=\"{61}\" RoamListCode48=\"{62}\" RoamListCode49=\"{63}\" RoamListCode50=\"{64}\" RoamListCode51=\"{65}\" RoamListCode52=\"{66}\" RoamListCode53=\"{67}\" RoamListCode54=\"{68}\" RoamListCode55=\"{69}\" RoamListCode56=\"{70}\" RoamListCode57=\"{71}\" RoamListCode58=\"{72}\" RoamListCode59=\"{73}\" RoamListCode60=\"{74}\" RoamListCode61=\"{75}\" RoamListCode62=\"{76}\" RoamListCode63=\"{77}\" RoamListCode64=\"{78}\" RoamListCode65=\"{79}\" RoamListCode66=\"{80}\" RoamListCode67=\"{81}\" RoamListCode68=\"{82}\" RoamListCode69=\"{83}\" RoamListCode70=\"{84}\" RoamListCode71=\"{85}\" RoamListCode72=\"{86}\" RoamListCode73=\"{87}\" RoamListCode74=\"{88}\" RoamListCode75=\"{89}\" RoamListCode76=\"{90}\" RoamListCode77=\"{91}\" RoamListCode78=\"{92}\" RoamListCode79=\"{93}\" RoamListCode80=\"{94}\" RoamListCode81=\"{95}\" RoamListCode82=\"{96}\" RoamListCode83=\"{97}\" RoamListCode84=\"{98}\" RoamListCode85=\"{99}\" RoamListCode86=\"{100}\" RoamListCode87=\"{101}\" RoamListCode88=\"{102}\" RoamListCode89=\"{103}\" RoamListCode90=\"{104}\" RoamListCode91=\"{105}\" RoamListCode92=\"{106}\" RoamListCode93=\"{107}\" RoamListCode94=\"{108}\" RoamListCode95=\"{109}\" RoamListCode96=\"{110}\" RoamListCode97=\"{111}\" RoamListCode98=\"{112}\" RoamListCode99=\"{113}\" RoamListCode100=\"{114}\" BlackStartIndex=\"{115}\" BlackEndIndex=\"{116}\" BlackListCode1=\"{117}\" BlackListCode2=\"{118}\" BlackListCode3=\"{119}\" BlackListCode4=\"{120}\" BlackListCode5=\"{121}\" BlackListCode6=\"{122}\" BlackListCode7=\"{123}\" BlackListCode8=\"{124}\" BlackListCode9=\"{125}\" BlackListCode10=\"{126}\" BlackListCode11=\"{127}\" BlackListCode12=\"{128}\" BlackListCode13=\"{129}\" BlackListCode14=\"{130}\" BlackListCode15=\"{131}\" BlackListCode16=\"{132}\" BlackListCode17=\"{133}\" BlackListCode18=\"{134}\" BlackListCode19=\"{135}\" BlackListCode20=\"{136}\" KnRoamEventMask=\"{137}\" UnKRoamEventMask=\"{138}\" OutputID=\"{139}\" OutputStatus=\"{140}\" DurationOutput=\"{141}\" ToggleTimes=\"{142}\"/>",
