@@ -90,7 +90,7 @@ namespace GV300MT
                 case "GTIOB": ExecuteGTIOBAll(); break;
                 case "GTGEO": ExecuteGTGEOAll(); break;
                 case "GTFFC": ExecuteGTFFCAll(); break;
-                case "GTIDA": ExecuteGTIDAALL(); break;
+                case "GTIDA": ExecuteGTIDAAll(); break;
                 default:
                     ExecuteCmd(TB_Command.Text, "Write " + strPage, CommandType.ComplexCommand);
                     break;

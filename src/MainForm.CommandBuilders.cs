@@ -828,7 +828,7 @@ namespace GV300MT
         }
 
         /// <summary>
-        /// The first batch that ExecuteGTIDAALL writes: up to eight numbers from the start index.
+        /// The first batch that ExecuteGTIDAAll writes: up to eight numbers from the start index.
         /// The number boxes are looked up by field name, as GTIDATextBoxPhoneList holds only the
         /// first 20 of them.
         /// </summary>

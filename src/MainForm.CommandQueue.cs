@@ -480,11 +480,11 @@ namespace GV300MT
             dicCommands.Clear();
             // Removing a handler that is not subscribed does nothing, so all five can be removed
             // no matter which ones were attached.
-            OnExecuteATCommand -= MainForm_OnExecuteATCommand;
-            OnExecuteATCommand -= MainForm_OnExecuteATCommand2;
-            OnExecuteATCommand -= MainForm_OnExecuteATCommand3;
-            OnExecuteATCommand -= MainForm_OnExecuteATCommand4;
-            OnExecuteATCommand -= MainForm_OnExecuteATCommand5;
+            OnExecuteATCommand -= MainForm_OnReadAllCommand;
+            OnExecuteATCommand -= MainForm_OnExecuteAllCommand;
+            OnExecuteATCommand -= MainForm_OnExecuteGTGEOAllCommand;
+            OnExecuteATCommand -= MainForm_OnExecuteGTIOBAllCommand;
+            OnExecuteATCommand -= MainForm_OnExecuteGTFFCAllCommand;
             Queue_ATCs.Clear();
             if (LVI_lastVisible != null)
             {

@@ -20,8 +20,8 @@ namespace GV300MT
     {
 		public event UpdateATCommand OnExecuteATCommand
 		{
-			add { d += value; }
-			remove { d -= value; }
+			add { executeATCommandHandlers += value; }
+			remove { executeATCommandHandlers -= value; }
 		}
 
 		public string strPortName = "";
@@ -702,7 +702,7 @@ Console.WriteLine(key);
 					// plain "AT" probe, for private commands and for re-executions. In those cases
 					// the caller is left to report the result.
 					if (!Settings.Default.HiddenPromptAfterFinished)
-						if (d == null)
+						if (executeATCommandHandlers == null)
 							if (atLastCommand.Command[5].Equals("AT") == false)
 								if (atLastCommand.Text.Equals("Private Command") == false && atLastCommand.bReExecute == false)
 								{
@@ -733,7 +733,7 @@ Console.WriteLine(key);
 									}
 								}
 					// Subscribers are called after any pop-up and after Status has been updated.
-					if (d != null) d(atLastCommand, newStatus);
+					if (executeATCommandHandlers != null) executeATCommandHandlers(atLastCommand, newStatus);
 					// bExecuting stays true only while a step is still in flight.
 					bExecuting = (newStatus == CommandStatus.Executing);
 				}

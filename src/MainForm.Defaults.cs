@@ -464,7 +464,7 @@ public partial class MainForm : Form
 		SetWindowTitle("Fuel Sensor Calibration Table");
 	}
 
-	private void LL_GTCAR_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+	private void LL_GTCRA_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 	{
 		TC_MainLayout.SelectedTab = TP_GTCRA;
 		SetWindowTitle("Crash Detection and Accelaration Report");

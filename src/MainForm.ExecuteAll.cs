@@ -41,8 +41,8 @@ namespace GV300MT
             // Removing before adding keeps exactly one subscription across repeated clicks.
             // Removing a handler that is not attached does nothing, and without the removal each
             // click would add another copy, so the handler would run once per click so far.
-            OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand2);
-            OnExecuteATCommand += new UpdateATCommand(MainForm_OnExecuteATCommand2);
+            OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteAllCommand);
+            OnExecuteATCommand += new UpdateATCommand(MainForm_OnExecuteAllCommand);
 
             // Throughout this method, a result of "" from ExecuteCmd means nothing is recorded for
             // that step. Any other result becomes a queue entry.

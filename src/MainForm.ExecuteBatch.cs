@@ -15,16 +15,16 @@ namespace GV300MT
 	public partial class MainForm : Form
 	{
 		#region ReadData_IOB Method
-		private void MainForm_OnExecuteATCommand6(ATCommand atc, CommandStatus bSuccess)
+		private void MainForm_OnExecuteGTIDAAllCommand(ATCommand atc, CommandStatus status)
 		{
 			// This uses the same counting and completion rules as the IOB handler below.
 			if(dicCommands.ContainsKey(atc.ID.ToString()))
 			{
-				if(bSuccess != CommandStatus.WaitingReceived)
+				if(status != CommandStatus.WaitingReceived)
 				{
 					iExecutiveCommandCounter += 1;
 					
-					if(bSuccess == CommandStatus.OK)
+					if(status == CommandStatus.OK)
 					{
 						dicCommands.Remove(atc.ID.ToString());
 					}
@@ -40,7 +40,7 @@ namespace GV300MT
 				bBATExecuting = false;
 				iTotalExecutiveCommandCounter = 0;
 				
-				OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand6);
+				OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteGTIDAAllCommand);
 				if(dicCommands.Count == 0)
 				{
 					new GVMessageBox("Write all IDA settings successfully.", Program.SOFTWARE_NAME, true).ShowDialog();
@@ -70,8 +70,8 @@ namespace GV300MT
 			// Removing before adding leaves at most one subscription, so a repeated run does not
 			// count each answer twice. Removing with a new delegate works because delegates
 			// compare equal by target and method.
-			OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand4);
-			OnExecuteATCommand += new UpdateATCommand(MainForm_OnExecuteATCommand4);
+			OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteGTIOBAllCommand);
+			OnExecuteATCommand += new UpdateATCommand(MainForm_OnExecuteGTIOBAllCommand);
 			
 			string sCommand = "";
 			// The setting writes sit between AT+ESLP=0 and AT+ESLP=1, so the AT+ESLP=1 command is
@@ -140,7 +140,7 @@ namespace GV300MT
 		#endregion
 		
 		#region GTIOB Method
-		private void MainForm_OnExecuteATCommand4(ATCommand atc, CommandStatus bSuccess)
+		private void MainForm_OnExecuteGTIOBAllCommand(ATCommand atc, CommandStatus status)
 		{
 			// Only answers to commands in this batch are counted, and a WaitingReceived status is
 			// not. Every other status adds one to the counter. A command that ends in any status
@@ -148,11 +148,11 @@ namespace GV300MT
 			// remaining entries are exactly the commands that did not succeed.
 			if(dicCommands.ContainsKey(atc.ID.ToString()))
 			{
-				if(bSuccess != CommandStatus.WaitingReceived)
+				if(status != CommandStatus.WaitingReceived)
 				{
 					iExecutiveCommandCounter += 1;
 					
-					if(bSuccess == CommandStatus.OK)
+					if(status == CommandStatus.OK)
 					{
 						dicCommands.Remove(atc.ID.ToString());
 					}
@@ -173,7 +173,7 @@ namespace GV300MT
 				
 				// Detaching here stops this handler from reacting to later batches, which attach
 				// their own handler.
-				OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand4);
+				OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteGTIOBAllCommand);
 				if(dicCommands.Count == 0)
 				{
 					new GVMessageBox("Write all IOB settings successfully.", Program.SOFTWARE_NAME, true).ShowDialog();
@@ -202,8 +202,8 @@ namespace GV300MT
 			}
 			
 			dicCommands.Clear();
-			OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand5);
-			OnExecuteATCommand += new UpdateATCommand(MainForm_OnExecuteATCommand5);
+			OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteGTFFCAllCommand);
+			OnExecuteATCommand += new UpdateATCommand(MainForm_OnExecuteGTFFCAllCommand);
 			
 			string sCommand = "";
 			if (Program.bEnableSlowClockControl)
@@ -269,15 +269,15 @@ namespace GV300MT
 		/// <summary>
 		/// This uses the same counting and completion rules as the IOB handler.
 		/// </summary>
-		private void MainForm_OnExecuteATCommand5(ATCommand atc, CommandStatus bSuccess)
+		private void MainForm_OnExecuteGTFFCAllCommand(ATCommand atc, CommandStatus status)
 		{
 			if(dicCommands.ContainsKey(atc.ID.ToString()))
 			{
-				if(bSuccess != CommandStatus.WaitingReceived)
+				if(status != CommandStatus.WaitingReceived)
 				{
 					iExecutiveCommandCounter += 1;
 					
-					if(bSuccess == CommandStatus.OK)
+					if(status == CommandStatus.OK)
 					{
 						dicCommands.Remove(atc.ID.ToString());
 					}
@@ -293,7 +293,7 @@ namespace GV300MT
 				bBATExecuting = false;
 				iTotalExecutiveCommandCounter = 0;
 				
-				OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand5);
+				OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteGTFFCAllCommand);
 				if(dicCommands.Count == 0)
 				{
 					new GVMessageBox("Write all FFC settings successfully.", Program.SOFTWARE_NAME, true).ShowDialog();
@@ -322,8 +322,8 @@ namespace GV300MT
 			}
 			
 			dicCommands.Clear();
-			OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand3);
-			OnExecuteATCommand += new UpdateATCommand(MainForm_OnExecuteATCommand3);
+			OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteGTGEOAllCommand);
+			OnExecuteATCommand += new UpdateATCommand(MainForm_OnExecuteGTGEOAllCommand);
 			
 			string sCommand = "";
 			if (Program.bEnableSlowClockControl)
@@ -386,15 +386,15 @@ namespace GV300MT
 		/// <summary>
 		/// This uses the same counting and completion rules as the IOB handler.
 		/// </summary>
-		private void MainForm_OnExecuteATCommand3(ATCommand atc, CommandStatus bSuccess)
+		private void MainForm_OnExecuteGTGEOAllCommand(ATCommand atc, CommandStatus status)
 		{
 			if(dicCommands.ContainsKey(atc.ID.ToString()))
 			{
-				if(bSuccess != CommandStatus.WaitingReceived)
+				if(status != CommandStatus.WaitingReceived)
 				{
 					iExecutiveCommandCounter += 1;
 					
-					if(bSuccess == CommandStatus.OK)
+					if(status == CommandStatus.OK)
 					{
 						dicCommands.Remove(atc.ID.ToString());
 					}
@@ -410,7 +410,7 @@ namespace GV300MT
 				bBATExecuting = false;
 				iTotalExecutiveCommandCounter = 0;
 				
-				OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand3);
+				OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteGTGEOAllCommand);
 				if(dicCommands.Count == 0)
 				{
 					new GVMessageBox("Write all GEO settings successfully.", Program.SOFTWARE_NAME, true).ShowDialog();

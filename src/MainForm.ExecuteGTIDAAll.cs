@@ -19,7 +19,7 @@ namespace GV300MT
         /// optional slow-clock reopen. Each queued command is tracked so the run can be counted
         /// down as replies arrive.
         /// </summary>
-        private void ExecuteGTIDAALL()
+        private void ExecuteGTIDAAll()
         {
             int icount;
             int idevide;
@@ -45,8 +45,8 @@ namespace GV300MT
             // Removing the handler before adding it keeps it attached exactly once. Removing a
             // handler that is not attached does nothing, and repeated runs would otherwise attach
             // it again each time, so it would fire several times per reply.
-            OnExecuteATCommand -= MainForm_OnExecuteATCommand6;
-            OnExecuteATCommand += MainForm_OnExecuteATCommand6;
+            OnExecuteATCommand -= MainForm_OnExecuteGTIDAAllCommand;
+            OnExecuteATCommand += MainForm_OnExecuteGTIDAAllCommand;
             string sKey = "";
             // The slow clock is closed before anything else is queued and reopened after the last
             // GTIDA batch, so every command in this run falls between the two.

@@ -58,9 +58,7 @@ namespace GV300MT
             LL_GTPDS.LinkClicked += new LinkLabelLinkClickedEventHandler(LL_GTPDS_LinkClicked);
             LL_GTBZA.LinkClicked += new LinkLabelLinkClickedEventHandler(LL_GTBZA_LinkClicked);
             LL_GTSPA.LinkClicked += new LinkLabelLinkClickedEventHandler(LL_GTSPA_LinkClicked);
-            // Label LL_GTCRA is paired with the handler LL_GTCAR_LinkClicked. Keep that pairing as
-            // written if either name is touched.
-            LL_GTCRA.LinkClicked += new LinkLabelLinkClickedEventHandler(LL_GTCAR_LinkClicked);
+            LL_GTCRA.LinkClicked += new LinkLabelLinkClickedEventHandler(LL_GTCRA_LinkClicked);
             LL_GTTMP.LinkClicked += new LinkLabelLinkClickedEventHandler(LL_GTTMP_LinkClicked);
             LL_GTUDT.LinkClicked += new LinkLabelLinkClickedEventHandler(LL_GTUDT_LinkClicked);
             LL_GTFSC.LinkClicked += new LinkLabelLinkClickedEventHandler(LL_GTFSC_LinkClicked);

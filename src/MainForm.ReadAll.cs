@@ -9,13 +9,13 @@ namespace GV300MT
 {
     public partial class MainForm : Form,IDisposable
     {
-        void MainForm_OnExecuteATCommand2(ATCommand atc, CommandStatus bSuccess)
+        void MainForm_OnExecuteAllCommand(ATCommand atc, CommandStatus status)
         {
             // Same counting as the read-all handler, but this one also records a successful GTCFG.
-            if (dicCommands.ContainsKey(atc.ID.ToString()) && bSuccess != CommandStatus.None)
+            if (dicCommands.ContainsKey(atc.ID.ToString()) && status != CommandStatus.None)
             {
                 iExecutiveCommandCounter++;
-                if (bSuccess == CommandStatus.OK)
+                if (status == CommandStatus.OK)
                 {
                     if (atc.SingleCommand.IndexOf("GTCFG") > 0)
                     {
@@ -34,7 +34,7 @@ namespace GV300MT
 
                 bBATExecuting = false;
                 iTotalExecutiveCommandCounter = 0;
-                OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand2);
+                OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteAllCommand);
                 if (dicCommands.Count == 0)
                 {
                     GVMessageBox gvm = new GVMessageBox("Write all settings successfully.", Program.SOFTWARE_NAME, true);
@@ -64,8 +64,8 @@ namespace GV300MT
             // Remove before adding so that repeated clicks never subscribe the handler twice,
             // which would count each result twice. Removing a handler that is not subscribed does
             // nothing.
-            OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand);
-            OnExecuteATCommand += new UpdateATCommand(MainForm_OnExecuteATCommand);
+            OnExecuteATCommand -= new UpdateATCommand(MainForm_OnReadAllCommand);
+            OnExecuteATCommand += new UpdateATCommand(MainForm_OnReadAllCommand);
 
             string sID = "";
 
@@ -144,15 +144,15 @@ namespace GV300MT
                 iTotalExecutiveCommandCounter = dicCommands.Count;
             }
         }
-        void MainForm_OnExecuteATCommand(ATCommand atc, CommandStatus bSuccess)
+        void MainForm_OnReadAllCommand(ATCommand atc, CommandStatus status)
         {
             // Only results for IDs queued by the read-all and with a final status are counted. A
             // failed command is counted but stays in dicCommands, so the count left at the end is
             // the number of incomplete commands.
-            if (dicCommands.ContainsKey(atc.ID.ToString()) && bSuccess != CommandStatus.None)
+            if (dicCommands.ContainsKey(atc.ID.ToString()) && status != CommandStatus.None)
             {
                 iExecutiveCommandCounter++;
-                if (bSuccess == CommandStatus.OK)
+                if (status == CommandStatus.OK)
                 {
                     dicCommands.Remove(atc.ID.ToString());
                 }
@@ -170,7 +170,7 @@ namespace GV300MT
                 bBATExecuting = false;
                 iTotalExecutiveCommandCounter = 0;
                 // Unsubscribe so that later single commands do not change the counters.
-                OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand);
+                OnExecuteATCommand -= new UpdateATCommand(MainForm_OnReadAllCommand);
                 if (dicCommandList.ContainsKey(TC_MainLayout.SelectedTab.Text))
                 {
                     TB_Command.Text = dicCommandList[TC_MainLayout.SelectedTab.Text];

@@ -2815,7 +2815,7 @@ namespace GV300MT
         /// False until set.
         /// </summary>
         private bool bExecuting;
-        private UpdateATCommand d;
+        private UpdateATCommand executeATCommandHandlers;
         /// <summary>
         /// Null until assigned. If the item is later removed from its ListView, this field still
         /// holds it, but its ListView becomes null and its Index becomes -1.

@@ -1,7 +1,4 @@
 namespace GV300MT
 {
-    /// <summary>
-    /// Despite its name, bSuccess carries the full CommandStatus, not a bool.
-    /// </summary>
-    public delegate void UpdateATCommand(ATCommand atc, CommandStatus bSuccess);
+    public delegate void UpdateATCommand(ATCommand atc, CommandStatus status);
 }
