@@ -478,13 +478,14 @@ namespace GV300MT
         {
             iExecutiveCommandCounter = 0;
             dicCommands.Clear();
-            // Removing a handler that is not subscribed does nothing, so all five can be removed
+            // Removing a handler that is not subscribed does nothing, so all six can be removed
             // no matter which ones were attached.
             OnExecuteATCommand -= MainForm_OnReadAllCommand;
             OnExecuteATCommand -= MainForm_OnExecuteAllCommand;
             OnExecuteATCommand -= MainForm_OnExecuteGTGEOAllCommand;
             OnExecuteATCommand -= MainForm_OnExecuteGTIOBAllCommand;
             OnExecuteATCommand -= MainForm_OnExecuteGTFFCAllCommand;
+            OnExecuteATCommand -= MainForm_OnExecuteGTIDAAllCommand;
             Queue_ATCs.Clear();
             if (LVI_lastVisible != null)
             {

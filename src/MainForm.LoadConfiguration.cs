@@ -611,16 +611,16 @@ namespace GV300MT
                                     CB_OutputStatus_GB_GTMON_OutputSetting.Checked = i > 0 ? true : false;
                                 break;
                             case "GTRTO":
-                                // Sub-command is text because it mixes two readings. "15", "16"
-                                // and "17" select those indexes directly. Anything else is read as
-                                // hex: "A" selects 10, "10" selects 16. Text that is not hex
-                                // throws.
+                                // Sub-command is text because it mixes two readings. "10", "11"
+                                // and "12", as the save writes the last three entries, select
+                                // indexes 15, 16 and 17. Anything else is read as hex: "A"
+                                // selects 10. Text that is not hex throws.
                                 String subCmd = node.Attributes["SubCommand"].InnerText;
-                                if (subCmd == "15")
+                                if (subCmd == "10")
                                     CB_SubCommand_GB_GTRTO_BasicSetting.SelectedIndex = 15;
-                                else if (subCmd == "16")
+                                else if (subCmd == "11")
                                     CB_SubCommand_GB_GTRTO_BasicSetting.SelectedIndex = 16;
-                                else if (subCmd == "17")
+                                else if (subCmd == "12")
                                     CB_SubCommand_GB_GTRTO_BasicSetting.SelectedIndex = 17;
                                 else CB_SubCommand_GB_GTRTO_BasicSetting.SelectedIndex = Convert.ToInt32(subCmd, 16);
 

@@ -1730,6 +1730,7 @@ namespace GV300MT
                     if (body[0] != "")
                     {
                         PEOProtocolVer = body[0];
+                        Program.Device_ProtocolVer = body[0];
                     }
                     UpdateCurrentStatus(body[1], body[0], "");
                 }

@@ -24,6 +24,7 @@ namespace GV300MT.Tests
         public readonly MainForm Form;
         public readonly string Root;
         public string LastMessage = "";
+        public readonly System.Collections.Generic.List<string> Messages = new System.Collections.Generic.List<string>();
         public string FilePath;
         /// <summary>
         /// Yes or No: the button a Yes/No message box is answered with (else it is closed with OK).
@@ -65,6 +66,7 @@ namespace GV300MT.Tests
                         if (f is GVMessageBox && f.Visible)
                         {
                             LastMessage = Get<Label>(f, "LB_Message").Text;
+                            Messages.Add(LastMessage);
                             if (YesNo != DialogResult.None && Get<Button>(f, "btnYes").Visible)
                                 Get<Button>(f, YesNo == DialogResult.Yes ? "btnYes" : "btnNo").PerformClick();
                             else

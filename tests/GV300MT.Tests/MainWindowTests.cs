@@ -136,6 +136,8 @@ namespace GV300MT.Tests
                 NumericUpDown port = s.Get<NumericUpDown>("NUD_MainServerPort_GB_GTSRI_BackendServerSetting");
                 apn.Text = "saved & <\"apn\">";
                 port.Value = 6001;
+                ComboBox realTime = s.Get<ComboBox>("CB_SubCommand_GB_GTRTO_BasicSetting");
+                realTime.SelectedIndex = 17;
                 s.FilePath = Path.Combine(Path.GetTempPath(), "gv300mt-test.000000");
                 File.Delete(s.FilePath);
                 s.Call("TSB_SaveAllConfiguration_Click", null, null);
@@ -147,10 +149,12 @@ namespace GV300MT.Tests
 
                 apn.Text = "changed";
                 port.Value = 1;
+                realTime.SelectedIndex = 0;
                 s.Call("TSB_RealAllConfigurationFromFile_Click", null, null);
                 Assert.Equal("Loading all configuration is successful!", s.LastMessage);
                 Assert.Equal("saved & <\"apn\">", apn.Text);
                 Assert.Equal(6001, port.Value);
+                Assert.Equal(17, realTime.SelectedIndex);
                 Assert.False(s.Get<CheckedListBox>("CLB_CANReportMask_GB_GTCAN_MaskSettings").GetItemChecked(31));
                 CheckedListBox input = s.Get<CheckedListBox>("CLB_InputIdMask_GB_GTUDF_MaskSettings");
                 Assert.False(input.GetItemChecked(31));

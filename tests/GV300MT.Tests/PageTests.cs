@@ -65,6 +65,10 @@ namespace GV300MT.Tests
         {
             using (DeviceSession s = new DeviceSession())
             {
+                // An ID Authentication batch cleared from the queue counts none of the next one.
+                s.Open("GTIDA");
+                s.Get<Button>("btnExecuteCmd").PerformClick();
+                s.Call("TSMI_ClearQueue_Click", null, null);
                 s.Open("GTFFC");
                 ComboBox priority = s.Get<ComboBox>("CB_Priotity_GB_GTFFC_PrioritySettings");
                 NumericUpDown distance = s.Get<NumericUpDown>("NUD_FRIReportDistance_GB_GTFFC_FRISettings");
@@ -81,6 +85,7 @@ namespace GV300MT.Tests
                 Click(s, "btnExecuteCmd");
                 Assert.True(s.Pump(() => s.LastMessage != ""));
                 Assert.Equal("Write all FFC settings successfully.", s.LastMessage);
+                Assert.Single(s.Messages);
                 READDATA_GTFFC_ITEM[] entries = s.Form.READDATA_GTFFC_ITEM_LIST;
                 distance.Value = 1;
                 Array.Clear(entries, 0, entries.Length);
